@@ -1,0 +1,65 @@
+using CharangoMasterMAUI.Globals;
+using CharangoMasterMAUI.Instruments;
+using CharangoMasterMAUI.MusicTools;
+using Platform;
+
+// The tests share the app's settings store and the MAUI statics, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CharangoMasterMAUI.Tests;
+
+/// <summary>The rules that the jobs rest on.</summary>
+public class RuleTests
+{
+    public RuleTests() => PlatformStandIn.Install();
+
+    [Fact]
+    public void ADbEntrySplitsIntoFretsAndFingers()
+    {
+        var position = Converters.DbEntryToInstrumentPosition([3, 21, 0, -1, 32, 0]);
+        Assert.Equal((5, 3, 3), (position.Strings, position.StartFret, position.Frets));
+        Assert.Equal([(2, 1), (0, 0), (-1, 0), (3, 2), (0, 0)], position.FingerPositions.Select(f => (f.Fret, f.Finger)));
+        Assert.Equal(1, Converters.DbEntryToInstrumentPosition([1, 0, 0, -1, 0, 0]).Frets);
+    }
+
+    [Theory]
+    [InlineData(NoteRoot.Languages.English, "A#|B♭", "B")]
+    [InlineData(NoteRoot.Languages.Spanish, "La#|Si♭", "Si")]
+    [InlineData(NoteRoot.Languages.German, "A#|H♭", "H")]
+    public void RootNamesFollowTheChordLanguage(NoteRoot.Languages language, string aSharp, string b)
+    {
+        NoteRoot.Language = language;
+        Assert.Equal([aSharp, b], NoteRoot.AllRoots().Skip(10));
+        Assert.Equal(b, new NoteRoot(NoteRoot.Roots.B).ToString());
+    }
+
+    [Fact]
+    public void TuningListsEachCourseFromLowToHigh()
+    {
+        // Only the final "| " is removed, so the space before it stays.
+        Assert.Equal("D4 D4 | G4 G4 | B3 B4 | E4 E4 | B4 B4 ", new ArgentinianRonroco().Tuning);
+    }
+
+    [Fact]
+    public void ChordTypeSymbolsLineUpWithTheTypes()
+    {
+        string Symbol(ChordTypeExtended.Types type) => new ChordTypeExtended(type).ToString();
+        Assert.Equal(" |M|maj", Symbol(ChordTypeExtended.Types.major));
+        Assert.Equal("maj9+11", Symbol(ChordTypeExtended.Types.majorNinthAugmentedEleventh));
+        Assert.Equal("maj13", Symbol(ChordTypeExtended.Types.majorThirteenth));
+        Assert.Equal("/C", Symbol(ChordTypeExtended.Types.cBass));
+        Assert.Equal("/B", Symbol(ChordTypeExtended.Types.BBass));
+    }
+
+    [Fact]
+    public void HalfStepsCrossOctaveBoundariesBothWays()
+    {
+        var b4 = new ScientificPitchNotation(NoteRoot.Roots.B, 4);
+        var c5 = new ScientificPitchNotation(NoteRoot.Roots.C, 5);
+        Assert.Equal("C5", b4.PitchHalfStepsAway(1)!.ToString());
+        Assert.Equal("B4", c5.PitchHalfStepsAway(-1)!.ToString());
+        Assert.Equal("C3", c5.PitchHalfStepsAway(-24)!.ToString());
+        Assert.Equal(1, c5.HalfStepsFromPitch(b4));
+        Assert.Equal(-1, b4.HalfStepsFromPitch(c5));
+    }
+}
