@@ -42,6 +42,7 @@ namespace CharangoMasterMAUI.Instruments
                     new DRootChordDatabase(),
                     new EFlatRootChordSet(),
                     new ERootChordSet(),
+                    new RonrocoFChords(),
                   };
         }
         #endregion

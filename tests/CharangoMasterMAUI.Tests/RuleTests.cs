@@ -1,3 +1,4 @@
+using CharangoMasterMAUI.Db.Ronroco;
 using CharangoMasterMAUI.Globals;
 using CharangoMasterMAUI.Instruments;
 using CharangoMasterMAUI.MusicTools;
@@ -61,5 +62,12 @@ public class RuleTests
         Assert.Equal("C3", c5.PitchHalfStepsAway(-24)!.ToString());
         Assert.Equal(1, c5.HalfStepsFromPitch(b4));
         Assert.Equal(-1, b4.HalfStepsFromPitch(c5));
+    }
+
+    [Fact]
+    public void TheRonrocoFindsItsFChords()
+    {
+        Assert.Equal(new RonrocoFChords().DbDatabase[0],
+            PredefinedInstruments.GetInstrument(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco).GetChords(NoteRoot.Roots.F, 0));
     }
 }
