@@ -12,10 +12,9 @@ namespace Host;
 
 public class Phone
 {
-    public Window Window { get; }
+    readonly Window Window;
     public Page Top => ((NavigationPage)Window.Page!).CurrentPage;
     IReadOnlyList<Page> Pages => ((NavigationPage)Window.Page!).Navigation.NavigationStack;
-    Rect screen;
 
     /// <summary>Installs the platform stand-ins, starts the app, shows its window at 400x800.</summary>
     public Phone()
@@ -85,7 +84,7 @@ public class Phone
     /// <summary>Gives the window a size: every page and the chords page's fretboard are laid out at it.</summary>
     public void Size(double width, double height)
     {
-        screen = new Rect(0, 0, width, height);
+        var screen = new Rect(0, 0, width, height);
         foreach (var page in Pages)
             page.Layout(screen);
         Pages[0].FindByName<FretboardContentView>("FretboardContentView").Layout(screen);
