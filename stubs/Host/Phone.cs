@@ -142,20 +142,14 @@ public class Phone
         return $"start fret {position.StartFret}, strings {string.Join(" ", strings)}";
     }
 
-    static bool Shown(VisualElement element)
-    {
-        for (Element? e = element; e != null; e = e.Parent)
-            if (e is VisualElement { IsVisible: false })
-                return false;
-        return true;
-    }
+    static bool Shown(VisualElement element) => !SelfAndAncestors(element).Any(e => e is VisualElement { IsVisible: false });
 
-    static bool Inside<T>(Element? element)
+    static bool Inside<T>(Element? element) => SelfAndAncestors(element).Any(e => e is T);
+
+    static IEnumerable<Element> SelfAndAncestors(Element? element)
     {
         for (var e = element; e != null; e = e.Parent)
-            if (e is T)
-                return true;
-        return false;
+            yield return e;
     }
 
     T On<T>(string command) where T : Page =>
