@@ -108,7 +108,7 @@ namespace CharangoMasterMAUI.MusicTools
         /// inserting a member without a name here shifts every later symbol. Entries with "|" carry
         /// alternative spellings of one symbol, e.g. major is " |M|maj".
         /// </summary>
-        private static readonly List<string> TypeNames = new List<string>() {" |M|maj", "m|-|min", "-5", "°|dim", "4", "5", "sus2", "sus4", "sus4add9", "+", "6", "add9", "add11", "m6", "m-6", "madd9", "6add9", "m6add9", "°7",
+        private static List<string> TypeNames => new List<string>() {" |M|maj", "m|-|min", "-5", "°|dim", "4", "5", "sus2", "sus4", "sus4add9", "+", "6", "add9", "add11", "m6", "m-6", "madd9", "6add9", "m6add9", "°7",
             "7", "7sus2", "7sus4", "7-5", "7+5", "7-9", "7+9", "7-5-9", "7-5+9", "7+5-9", "7+5+9", "7add11", "7+11", "7add13", "m7", "m7-5", "m7-5-9", "m7-9", "m7add11", "m(maj7)",
             "maj7", "maj7-5", "maj7+5", "maj7+11", "9", "9sus4", "9-5", "9+5", "9+11", "m9", "m9-5",  "m(maj9)", "maj9", "maj9-5", "maj9+5", "maj9add6", "maj9+11", "11", "11-9",
             "m11", "maj11", "13", "13sus4", "13-5-9", "13-9", "13+9", "13+11", "m13", "maj13", $"/{new NoteRoot(NoteRoot.Roots.C)}", $"/{new NoteRoot(NoteRoot.Roots.Csharp)}", $"/{new NoteRoot(NoteRoot.Roots.D)}", $"/{new NoteRoot(NoteRoot.Roots.Dsharp)}", $"/{new NoteRoot(NoteRoot.Roots.E)}",

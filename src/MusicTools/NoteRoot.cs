@@ -53,9 +53,7 @@ namespace CharangoMasterMAUI.MusicTools
                 case Languages.German:
                     return Texts.German;
                 default:
-                    // The message uses the stored Language, not the language argument, so it can
-                    // name a different value than the one that failed.
-                    throw new NotImplementedException($"No LanguageName() implemented for {Language}");
+                    throw new NotImplementedException($"No LanguageName() implemented for {language}");
             }
         }
 

@@ -45,11 +45,14 @@ public class RuleTests
     public void ChordTypeSymbolsLineUpWithTheTypes()
     {
         string Symbol(ChordTypeExtended.Types type) => new ChordTypeExtended(type).ToString();
+        NoteRoot.Language = NoteRoot.Languages.English;
         Assert.Equal(" |M|maj", Symbol(ChordTypeExtended.Types.major));
         Assert.Equal("maj9+11", Symbol(ChordTypeExtended.Types.majorNinthAugmentedEleventh));
         Assert.Equal("maj13", Symbol(ChordTypeExtended.Types.majorThirteenth));
         Assert.Equal("/C", Symbol(ChordTypeExtended.Types.cBass));
         Assert.Equal("/B", Symbol(ChordTypeExtended.Types.BBass));
+        NoteRoot.Language = NoteRoot.Languages.German;
+        Assert.Equal("/H", Symbol(ChordTypeExtended.Types.BBass));
     }
 
     [Fact]
