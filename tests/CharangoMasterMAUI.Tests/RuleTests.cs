@@ -73,4 +73,37 @@ public class RuleTests
         Assert.Equal(new RonrocoFChords().DbDatabase[0],
             PredefinedInstruments.GetInstrument(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco).GetChords(NoteRoot.Roots.F, 0));
     }
+
+    /// <summary>Each course that a voicing sounds, at its fret, plays a note of the chord.</summary>
+    [Theory]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.DefaultCharango, NoteRoot.Roots.Csharp, 1, 1, "C#|D♭ E G#|A♭")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.DefaultCharango, NoteRoot.Roots.Dsharp, 9, 0, "D#|E♭ F#|G♭ A C")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.DefaultCharango, NoteRoot.Roots.F, 8, 1, "F G#|A♭ B")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.DefaultCharango, NoteRoot.Roots.F, 13, 0, "F A#|B♭ C")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.DefaultCharango, NoteRoot.Roots.F, 31, 0, "F A C D#|E♭ G D")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.DefaultCharango, NoteRoot.Roots.A, 66, 0, "A C#|D♭ D#|E♭ G#|A♭ B")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.DefaultCharango, NoteRoot.Roots.Asharp, 3, 2, "A#|B♭ C#|D♭ F G#|A♭")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco, NoteRoot.Roots.Csharp, 3, 1, "C#|D♭ E G#|A♭ B")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco, NoteRoot.Roots.Csharp, 10, 2, "C#|D♭ F G")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco, NoteRoot.Roots.D, 68, 0, "D F#|G♭ A C#|D♭ E G#|A♭")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco, NoteRoot.Roots.D, 72, 0, "D F#|G♭ A C#|D♭ E G")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco, NoteRoot.Roots.Dsharp, 9, 1, "D#|E♭ F#|G♭ A C")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco, NoteRoot.Roots.E, 9, 0, "E G A#|B♭ C#|D♭")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco, NoteRoot.Roots.E, 9, 2, "E G A#|B♭ C#|D♭")]
+    [InlineData(PredefinedInstruments.InstrumentAndTuning.ArgentinaRonroco, NoteRoot.Roots.E, 19, 2, "E G B C#|D♭ F#|G♭")]
+    public void AVoicingSoundsOnlyTheNotesOfItsChord(PredefinedInstruments.InstrumentAndTuning which, NoteRoot.Roots root, int type, int row, string notes)
+    {
+        NoteRoot.Language = NoteRoot.Languages.English;
+        var instrument = PredefinedInstruments.GetInstrument(which);
+        var voicing = Converters.DbEntryToInstrumentPosition(instrument.GetChords(root, type)[row]);
+        // The tables list the courses from the highest to the lowest, the reverse of MusicStrings.
+        var courses = instrument.MusicStrings.Reverse().ToArray();
+        for (var i = 0; i < courses.Length; i++)
+        {
+            var fret = voicing.FingerPositions[i].Fret;
+            if (fret == -1) continue;
+            var pitch = courses[i].StringTuning[0].PitchHalfStepsAway(fret == 0 ? 0 : voicing.StartFret + fret - 1)!;
+            Assert.Contains(pitch.Note.ToString(), notes.Split(' '));
+        }
+    }
 }

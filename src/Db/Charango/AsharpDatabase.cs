@@ -50,7 +50,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     {
                                 new int[]{1, 11, 11, 11, 11, 11},
                                 new int[]{4, 11, 11, 33, 22, -1},
-                                new int[]{6, 11, 33, 11, 22, 11},
+                                new int[]{6, 11, 33, 11, 32, 11},
                     };
 
         //G7sus4

@@ -22,7 +22,7 @@ public class CSharpDatabase : NoteDb
     private int[][] mDatabase50a =
         [
             [1, 0, 43, 0, 11, 11,],
-            [1, 33, 32, 0, 31, -1,],
+            [2, 33, 32, 0, 31, -1,],
             [4, 11, 11, 11, 11, 32,],
         ];
     private int[][] mDatabase50b =

@@ -377,7 +377,7 @@ public class CharangoAChords : NoteDb
     ];
 
     private readonly int[][] majorNinthDiminishedFifth = [
-        [6, 44, 11, 22, 33, 0]
+        [6, 44, 11, 22, 33, -1]
     ];
 
     private readonly int[][] majorNinthAugmentedFifth = [

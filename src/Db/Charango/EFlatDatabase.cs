@@ -30,7 +30,7 @@ public class EFlatDatabase : NoteDb
     private int[][] mDatabase70f = new int[][]{new int[]{ 6, 32, 11, 11, 11, -1 }, new int[]{ 6, 11, 11, 32, 11, -1 }, new int[]{ 8, 11, 22, 44, 33, -1 }};
     private int[][] mDatabase70g = new int[][]{new int[]{ 1, 31, 52, 31, 31, 31 }, new int[]{ 3, 43, 32, 11, 11, 11 }, new int[]{ 10, 11, 11, 22, 11, -1 }};
     private int[][] mDatabase70h = new int[][]{new int[]{ 1, 22, 0, 21, 33, -1 }, new int[]{ 1, 54, 0, 21, 32, -1 }, new int[]{ 5, 11, 23, 11, 22, -1 }};
-    private int[][] mDatabase70i = new int[][]{new int[]{ 1, 31, 43, 31, 42, 31 }, new int[]{ 1, 54, 33, 21, 32, -1 }, new int[]{ 5, 44, 23, 11, 22, -1 }};
+    private int[][] mDatabase70i = new int[][]{new int[]{ 1, 21, 33, 21, 32, 21 }, new int[]{ 1, 54, 33, 21, 32, -1 }, new int[]{ 5, 44, 23, 11, 22, -1 }};
     private int[][] mDatabase70j = new int[][]{new int[]{ 1, 33, 0, 32, 31, -1 }, new int[]{ 1, 54, 0, 32, 31, 0 }, new int[]{ 5, 11, 22, 11, 33, -1 }};
     private int[][] mDatabase70k = new int[][]{new int[]{ 1, 34, 21, 33, 32, 0 }, new int[]{ 3, 11, 43, 54, 11, -1 }, new int[]{ 6, 24, 11, 23, 22, -1 }};
     private int[][] mDatabase70l = new int[][]{new int[]{ 1, 11, 11, 11, 33, -1 }, new int[]{ 1, 11, 11, 11, 34, 33 }, new int[]{ 5, 24, 23, 22, 11, -1 }};

@@ -67,7 +67,7 @@ namespace CharangoMasterMAUI.Db.Charango
         private int[][] mDatabase90h = new[]
         {
             new int[]{ 1 , 11 , 22 , 11 , 54 , 11 } ,
-            new int[]{ 1 , 11 , 54 , 11 , 22 , 11 } ,
+            new int[]{ 4 , 11 , 54 , 11 , 22 , 11 } ,
             new int[]{ 7 , 11 , 23 , 11 , 22 , -1 } };
         private int[][] mDatabase90i = new[]
         {
@@ -91,7 +91,7 @@ namespace CharangoMasterMAUI.Db.Charango
             new int[]{ 1 , 31 , 31 , 31 , 52 , 00 } };
         private int[][] mDatabase90m = new[]
         {
-            new int[]{ 1 , 11 , 11 , 11 , 00 , 00 } ,
+            new int[]{ 1 , 11 , 11 , 11 , 00 , -1 } ,
             new int[]{ 1 , 11 , 11 , 11 , 00 , 33 } ,
             new int[]{ 3 , 44 , 11 , 43 , 32 , -1 } };
         private int[][] mDatabase90n = new[]
@@ -189,7 +189,7 @@ namespace CharangoMasterMAUI.Db.Charango
             new int[] { 6 , 11 , 00 , 34 , 22 , 33 } };
         private int[][] mDatabase91e = new[]
         {
-            new int[] { 1 , 44 , 43 , 31 , 31 , 42 } ,
+            new int[] { 1 , 54 , 53 , 31 , 31 , 52 } ,
             new int[] { 5 , 43 , 11 , 11 , 11 , 42 } ,
             new int[] { 8 , 33 , 11 , 11 , 22 , 11 } };
         /// <summary>

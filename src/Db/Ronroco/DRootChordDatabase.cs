@@ -368,7 +368,7 @@ namespace CharangoMasterMAUI.Db.Ronroco
 
         private int[][] majorNinthAugmentedEleventh =
                                                     {
-            new[] {1,54,43,11,11,11}};
+            new[] {1,54,43,21,21,21}};
 
         private int[][] majorNinthAddedSixth =
                                                 {
@@ -384,7 +384,7 @@ namespace CharangoMasterMAUI.Db.Ronroco
 
         private int[][] majorEleventh =
                                         {
-            new[] {2,21,33,32,21,21}};
+            new[] {1,21,33,32,21,21}};
 
         private int[][] thirteenthSuspendedFourth =
                                                     {

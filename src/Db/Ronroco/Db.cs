@@ -34,7 +34,7 @@ namespace CharangoMasterMAUI.Db.Ronroco
         private int[][] minorSeventh =
                                                     {
             new[] {1, 0, 0, 23, 11, 22},
-            new[] {1, 21, 44, 21, 32, 21},
+            new[] {1, 21, 43, 21, 42, 21},
             new[] {9, 11, 11, 11, 11, 11}};
 
         private int[][] fifth =
@@ -81,7 +81,7 @@ namespace CharangoMasterMAUI.Db.Ronroco
                                                                         {
             new[] {1, 23, 11, 22, 0, -1},
             new[] {1, 21, 33, 21, 0, 32},
-            new[] {3, 44, 11, 43, 32, -1}};
+            new[] {3, 44, 11, 43, 42, -1}};
 
         /// <summary>
         /// The starting frets are 1, 5, 2, out of order. The row position, not the fret, decides

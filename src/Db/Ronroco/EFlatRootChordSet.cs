@@ -73,7 +73,7 @@ public class EFlatRootChordSet : NoteDb
     private int[][] diminishedSeventh =
     [
         [1, 11, 23, 11, 22, 11],
-        [1, 23, 43, 11, 22, -1],
+        [1, 44, 23, 11, 22, -1],
         [1, 41, 53, 41, 52, 41]
     ];
     private int[][] majorDiminishedFifth =

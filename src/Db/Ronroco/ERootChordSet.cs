@@ -74,9 +74,9 @@ internal class ERootChordSet : NoteDb
     ];
     private int[][] diminishedSeventh =
     [
-        [1, 31, 33, 21, 32, 21],
+        [1, 21, 33, 21, 32, 21],
         [2, 11, 54, 43,  0, -1],
-        [4, 11, 23, 11, 22, 11]
+        [5, 11, 23, 11, 22, 11]
     ];
     private int[][] majorDiminishedFifth =
     [
@@ -136,7 +136,7 @@ internal class ERootChordSet : NoteDb
     [
         [1, 23, 22,  0,  0, 21],
         [1,  0, 23, 22,  0, 21],
-        [5,  0, 33, 22, 11,  0]
+        [5,  0,  0, 33, 22, 11]
     ];
     private int[][] seventhDiminishedFifth =
     [
