@@ -15,15 +15,15 @@ namespace CharangoMasterMAUI.Db.Charango
         /// The first table in DbDatabase, index 0, so it has no label comment. Like the next 31
         /// tables it holds three alternative shapes, and the rows keep the order in which they were
         /// written. Within a table, the starting frets here (1, 5, 8) rise from row to row, which
-        /// is not true of every table: mDatabase20v has 4, 4, 7 and mDatabase20a has 1, 1, 4, so
+        /// is not true of every table: seventhMinorNinth has 4, 4, 7 and minor has 1, 1, 4, so
         /// two rows of one chord can share a starting fret and differ only in their codes. A row
         /// whose last code is -1 and a row ending in a real code, such as the first two rows of
-        /// mDatabase20a, are kept as separate shapes. The label comments over these fields go in
+        /// minor, are kept as separate shapes. The label comments over these fields go in
         /// the same order in both root classes, and some labels repeat within a class (F6, Fsus2
         /// and D-M7 appear twice). The names are not read by the code, so only the field's place in
         /// the list decides which chord slot it fills.
         /// </summary>
-        private readonly int[][] mDatabase20 =
+        private readonly int[][] major =
                     {
                                 new int[]{1, 11, 11, 11, 22, 33},
                                 new int[]{5, 24, 12, 23, 11, -1},
@@ -31,14 +31,14 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7sus
-        private readonly int[][] mDatabase20a =
+        private readonly int[][] minor =
                     {
                                 new int[]{1, 11, 11, 11, 11, -1},
                                 new int[]{1, 11, 11, 11, 11, 33},
                                 new int[]{4, 34, 11, 33, 22, -1},
                     };
         //G-7
-        private readonly int[][] mDatabase20b =
+        private readonly int[][] seventh =
                     {
                                 new int[]{1, 11, 11, 11, 22, 11},
                                 new int[]{4, 34, 23, 11, 22, -1},
@@ -46,7 +46,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-7b5
-        private readonly int[][] mDatabase20c =
+        private readonly int[][] minorSeventh =
                     {
                                 new int[]{1, 11, 11, 11, 11, 11},
                                 new int[]{4, 11, 11, 33, 22, -1},
@@ -54,7 +54,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7sus4
-        private readonly int[][] mDatabase20d =
+        private readonly int[][] fifth =
                     {
                                 new int[]{1, 11, 11, 11, 54, -1},
                                 new int[]{5, 23, 44, 22, 11, -1},
@@ -62,7 +62,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7+5
-        private readonly int[][] mDatabase20e =
+        private readonly int[][] sixth =
                     {
                                 new int[]{1, 11, 11, 11, 22, 0},
                                 new int[]{1, 33, 11, 11, 22, 0},
@@ -70,7 +70,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7
-        private readonly int[][] mDatabase20f =
+        private readonly int[][] minorSixth =
                     {
                                 new int[]{1, 11, 11, 11, 11, 0},
                                 new int[]{1, 33, 11, 11, 11, 0},
@@ -78,7 +78,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7b9
-        private readonly int[][] mDatabase20g =
+        private readonly int[][] majorSeventh =
                     {
                                 new int[]{1, 11, 11, 11, 23, 22},
                                 new int[]{5, 11, 11, 22, 11, -1},
@@ -86,7 +86,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F-5
-        private readonly int[][] mDatabase20h =
+        private readonly int[][] diminished =
                     {
                                 new int[]{1, 0, 12, 0, 11, -1},
                                 new int[]{1, 0, 43, 0, 42, 31},
@@ -94,7 +94,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F-5+
-        private readonly int[][] mDatabase20i =
+        private readonly int[][] diminishedSeventh =
                     {
                                 new int[]{1, 0, 12, 0, 11, 0},
                                 new int[]{1, 31, 43, 31, 42, 31},
@@ -102,7 +102,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //Fsus2
-        private readonly int[][] mDatabase20j =
+        private readonly int[][] majorDiminishedFifth =
                     {
                                 new int[]{1, 0, 11, 0, 22, 33},
                                 new int[]{1, 0, 53, 0, 42, 31},
@@ -110,7 +110,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F6
-        private readonly int[][] mDatabase20k =
+        private readonly int[][] augmented =
                     {
                                 new int[]{1, 24, 11, 23, 22, -1},
                                 new int[]{2, 11, 43, 54, 11, -1},
@@ -118,7 +118,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F7
-        private readonly int[][] mDatabase20l =
+        private readonly int[][] suspendedSecond =
                     {
                                 new int[]{1, 11, 11, 11, 0, -1},
                                 new int[]{1, 11, 11, 11, 0, 33},
@@ -126,7 +126,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F7b9
-        private readonly int[][] mDatabase20m =
+        private readonly int[][] suspendedFourth =
                     {
                                 new int[]{1, 11, 11, 11, 32, -1},
                                 new int[]{1, 11, 11, 11, 34, 33},
@@ -134,7 +134,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F7b5
-        private readonly int[][] mDatabase20n =
+        private readonly int[][] seventhSuspendedFourth =
                     {
                                 new int[]{1, 11, 11, 11, 32, 11},
                                 new int[]{1, 11, 11, 43, 32, -1},
@@ -142,7 +142,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F-7b9
-        private readonly int[][] mDatabase20o =
+        private readonly int[][] minorSeventhDiminishedFifth =
                     {
                                 new int[]{1, 0, 13, 0, 12, 11},
                                 new int[]{4, 11, 11, 32, 11, -1},
@@ -150,7 +150,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //
-        private readonly int[][] mDatabase20p =
+        private readonly int[][] majorAddedNinth =
                     {
                                 new int[]{1, 11, 34, 11, 22, 33},
                                 new int[]{5, 23, 11, 22, 11, 11},
@@ -158,7 +158,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-7
-        private readonly int[][] mDatabase20q =
+        private readonly int[][] minorAddedNinth =
                     {
                                 new int[]{1, 11, 33, 11, 11, 32},
                                 new int[]{4, 54, 11, 33, 22, -1},
@@ -166,7 +166,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //A7
-        private readonly int[][] mDatabase20r =
+        private readonly int[][] majorSixthAddedNinth =
                     {
                                 new int[]{1, 34, 34, 11, 22, 33},
                                 new int[]{5, 44, 11, 22, 11, 0},
@@ -174,7 +174,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D7
-        private readonly int[][] mDatabase20s =
+        private readonly int[][] minorSixthAddedNinth =
                     {
                                 new int[]{1, 11, 44, 33, 0, 32},
                                 new int[]{4, 54, 11, 33, 22, 0},
@@ -182,7 +182,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-6
-        private readonly int[][] mDatabase20t =
+        private readonly int[][] seventhDiminishedFifth =
                     {
                                 new int[]{1, 0, 12, 0, 23, 11},
                                 new int[]{1, 44, 11, 0, 22, -1},
@@ -190,7 +190,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-5
-        private readonly int[][] mDatabase20u =
+        private readonly int[][] seventhAugmentedFifth =
                     {
                                 new int[]{1, 44, 11, 23, 22, -1},
                                 new int[]{4, 11, 22, 34, 33, -1},
@@ -198,7 +198,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-M7
-        private readonly int[][] mDatabase20v =
+        private readonly int[][] seventhMinorNinth =
                     {
                                 new int[]{4, 34, 23, 11, 22, 11},
                                 new int[]{4, 11, 23, 34, 22, 11},
@@ -206,7 +206,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F-M7
-        private readonly int[][] mDatabase20w =
+        private readonly int[][] seventhAugmentedNinth =
                     {
                                 new int[]{1, 44, 44, 11, 22, 33},
                                 new int[]{5, 54, 11, 22, 43, -1},
@@ -214,7 +214,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F6
-        private readonly int[][] mDatabase20x =
+        private readonly int[][] minorMajorSeventh =
                     {
                                 new int[]{1, 11, 11, 11, 11, 22},
                                 new int[]{4, 23, 11, 34, 22, -1},
@@ -222,7 +222,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //Fsus
-        private readonly int[][] mDatabase20y =
+        private readonly int[][] majorSeventhDiminishedFifth =
                     {
                                 new int[]{1, 0, 11, 0, 23, 22},
                                 new int[]{1, 0, 0, 0, 21, 32},
@@ -230,7 +230,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //Fsus2
-        private readonly int[][] mDatabase20z =
+        private readonly int[][] majorSeventhAugmentedFifth =
                     {
                                 new int[]{2, 11, 43, 54, 11, 11},
                                 new int[]{5, 23, 11, 11, 22, -1},
@@ -238,7 +238,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M7
-        private readonly int[][] mDatabase21a =
+        private readonly int[][] ninth =
                     {
                                 new int[]{3, 44, 33, 22, 0, 11},
                                 new int[]{4, 11, 22, 33, 0, -1},
@@ -246,7 +246,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M5-
-        private readonly int[][] mDatabase21b =
+        private readonly int[][] minorNinth =
                     {
                                 new int[]{1, 44, 44, 11, 0, 32},
                                 new int[]{4, 11, 11, 33, 22, 22},
@@ -254,7 +254,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M7m5
-        private readonly int[][] mDatabase21c =
+        private readonly int[][] majorNinth =
                     {
                                 new int[]{5, 43, 11, 11, 11, 11},
                                 new int[]{5, 11, 11, 22, 11, 11},
@@ -262,7 +262,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M7
-        private readonly int[][] mDatabase21d =
+        private readonly int[][] eleventh =
                     {
                                 new int[]{1, 43, 31, 42, 31, 31},
                                 new int[]{6, 34, 11, 11, 33, 22},
@@ -270,7 +270,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M7sus4
-        private readonly int[][] mDatabase21e =
+        private readonly int[][] thirteenth =
                     {
                                 new int[]{1, 33, 11, 11, 22, 11},
                                 new int[]{1, 31, 54, 42, 53, -1},
@@ -278,290 +278,290 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //A
-        private readonly int[][] mDatabase21f =
+        private readonly int[][] slashC =
                     {
                                 new int[]{1, 11, 11, 11, 22, 54},
                     };
 
         //A
-        private readonly int[][] mDatabase21g =
+        private readonly int[][] slashDb =
                     {
                                 new int[]{5, -1, 12, 24, 11, 23},
                     };
 
         //A
-        private readonly int[][] mDatabase21h =
+        private readonly int[][] slashD =
                     {
                                 new int[]{1, 11, 11, 11, 22, -1},
                     };
 
         //A
-        private readonly int[][] mDatabase21i =
+        private readonly int[][] slashEb =
                     {
                                 new int[]{5, -1, 11, 22, 11, 44},
                     };
 
         //A
-        private readonly int[][] mDatabase21j =
+        private readonly int[][] slashE =
                     {
                                 new int[]{5, -1, 11, 22, 11, 54},
                     };
 
         //A
-        private readonly int[][] mDatabase21k =
+        private readonly int[][] slashF =
                     {
                                 new int[]{5, 24, 12, 23, 11, -1},
                     };
 
         //A
-        private readonly int[][] mDatabase21l =
+        private readonly int[][] slashFSharp =
                     {
                                 new int[]{6, 54, 32, 11, 11, -1},
                     };
 
         //
-        private readonly int[][] mDatabase21m =
+        private readonly int[][] slashG =
                     {
                                 new int[]{1, 11, 11, 11, 22, 0},
                     };
 
         //
-        private readonly int[][] mDatabase21n =
+        private readonly int[][] slashAb =
                     {
                                 new int[]{1, 11, 11, 11, 22, 11},
                     };
 
         //
-        private readonly int[][] mDatabase21o =
+        private readonly int[][] slashA =
                     {
                                 new int[]{1, 11, 11, 11, 23, 22},
                     };
 
         //
-        private readonly int[][] mDatabase21p =
+        private readonly int[][] slashBb =
                     {
                                 new int[]{1, 11, 11, 11, 22, 33},
                     };
 
         //
-        private readonly int[][] mDatabase21q =
+        private readonly int[][] slashB =
                     {
                                 new int[]{1, 11, 11, 11, 22, 44},
                     };
 
         //
-        private readonly int[][] mDatabase21r =
+        private readonly int[][] fourth =
                     {
                                 new int[]{6, 11, 11, 11, 53, -1},
                     };
 
         //
-        private readonly int[][] mDatabase21s =
+        private readonly int[][] majorAddedEleventh =
                     {
                                 new int[]{8, 33, 11, 44, 32, -1},
                     };
 
         //
-        private readonly int[][] mDatabase21t =
+        private readonly int[][] suspendedFourthAddedNinth =
                     {
                                 new int[]{6, 34, 33, 11, 0, 32},
                     };
 
         //A+5
-        private readonly int[][] mDatabase21u =
+        private readonly int[][] minorDiminishedSixth =
                     {
                                 new int[]{1, 22, 11, 11, 11, -1},
                     };
 
         //A+5
-        private readonly int[][] mDatabase21v =
+        private readonly int[][] seventhSuspendedSecond =
                     {
                                 new int[]{1, 14, 13, 12, 0, 11},
                     };
 
         //A+5
-        private readonly int[][] mDatabase21w =
+        private readonly int[][] seventhDiminishedFifthMinorNinth =
                     {
                                 new int[]{4, 11, 22, 33, 11, 11},
                     };
 
         //A7
-        private readonly int[][] mDatabase21x =
+        private readonly int[][] seventhDiminishedFifthAugmentedNinth =
                     {
                                 new int[]{1, 0, 44, 43, 42, 31},
                     };
 
         //A7
-        private readonly int[][] mDatabase21y =
+        private readonly int[][] seventhAugmentedFifthMinorNinth =
                     {
                                 new int[]{1, 43, 21, 21, 21, 32},
                     };
 
         //A7
-        private readonly int[][] mDatabase21z =
+        private readonly int[][] seventhAugmentedFifthAugmentedNinth =
                     {
                                 new int[]{6, 44, 44, 11, 33, 22},
                     };
 
         //Asus4
-        private readonly int[][] mDatabase22a =
+        private readonly int[][] seventhAddedEleventh =
                     {
                                 new int[]{6, 11, 11, 11, 33, 22},
                     };
 
         //Asus4
-        private readonly int[][] mDatabase22b =
+        private readonly int[][] seventhAddedThirteenth =
                     {
                                 new int[]{1, 33, 11, 11, 22, 11},
                     };
 
         //Asus4
-        private readonly int[][] mDatabase22c =
+        private readonly int[][] seventhAugmentedEleventh =
                     {
                                 new int[]{1, 0, 13, 12, 24, 11},
                     };
 
         //Asus4
-        private readonly int[][] mDatabase22d =
+        private readonly int[][] minorSeventhDiminishedFifthMinorNinth =
                     {
                                 new int[]{4, 11, 11, 32, 11, 11},
                     };
 
         //Asus4
-        private readonly int[][] mDatabase22e =
+        private readonly int[][] minorSeventhDiminishedNinth =
                     {
                                 new int[]{4, 11, 11, 33, 22, 11},
                     };
 
         //Asus4
-        private readonly int[][] mDatabase22f =
+        private readonly int[][] minorSeventhAddedEleventh =
                     {
                                 new int[]{4, 34, 34, 11, 22, 33},
                     };
 
         //Asus4
-        private readonly int[][] mDatabase22g =
+        private readonly int[][] majorSeventhAugmentedEleventh =
                     {
                                 new int[]{1, 0, 0, 11, 22, 33},
                     };
 
         //Asus4
-        private readonly int[][] mDatabase22h =
+        private readonly int[][] ninthSuspendedFourth =
                     {
                                 new int[]{4, 34, 34, 11, 23, 22},
                     };
 
         //Am
-        private readonly int[][] mDatabase22i =
+        private readonly int[][] ninthDiminishedFifth =
                     {
                                 new int[]{1, 44, 33, 0, 21, 32},
                     };
 
         //Am
-        private readonly int[][] mDatabase22j =
+        private readonly int[][] ninthAugmentedFifth =
                     {
                                 new int[]{1, 21, 54, 43, 0, 32},
                     };
 
         //Am
-        private readonly int[][] mDatabase22k =
+        private readonly int[][] ninthAugmentedEleventh =
                     {
                                 new int[]{1, 0, 34, 11, 22, 33},
                     };
 
         //Am6
-        private readonly int[][] mDatabase22l =
+        private readonly int[][] minorNinthDiminishedFifth =
                     {
                                 new int[]{1, 44, 33, 0, 11, 32},
                     };
 
         //Am6
-        private readonly int[][] mDatabase22m =
+        private readonly int[][] minorMajorNinth =
                     {
                                 new int[]{1, 54, 43, 11, 0, 32},
                     };
 
         //Am6
-        private readonly int[][] mDatabase22n =
+        private readonly int[][] majorNinthDiminishedFifth =
                     {
                                 new int[]{1, 54, 53, 0, 0, 31},
                     };
 
         //Am6 barre 3rd fret
-        private readonly int[][] mDatabase22o =
+        private readonly int[][] majorNinthAugmentedFifth =
                     {
                                 new int[]{1, 54, 54, 21, 0, 32},
                     };
 
         //Am6 in the open
-        private readonly int[][] mDatabase22p =
+        private readonly int[][] majorNinthAugmentedEleventh =
                     {
                                 new int[]{1, 0, 0, 11, 0, 32},
                     };
 
         //
-        private readonly int[][] mDatabase22q =
+        private readonly int[][] majorNinthAddedSixth =
                     {
                                 new int[]{5, 11, 11, 22, 33, 11},
                     };
 
         //
-        private readonly int[][] mDatabase22r =
+        private readonly int[][] eleventhDiminishedNinth =
                     {
                                 new int[]{4, 11, 34, 33, 22, 11},
                     };
 
         //
-        private readonly int[][] mDatabase22s =
+        private readonly int[][] minorEleventh =
                     {
                                 new int[]{6, 33, 11, 11, 32, 11},
                     };
 
         //
-        private readonly int[][] mDatabase22t =
+        private readonly int[][] majorEleventh =
                     {
                                 new int[]{5, 11, 23, 22, 11, 11},
                     };
 
         //AM7
-        private readonly int[][] mDatabase22u =
+        private readonly int[][] thirteenthSuspendedFourth =
                     {
                                 new int[]{1, 31, 31, 42, 31, 31},
                     };
 
         //AM7
-        private readonly int[][] mDatabase22v =
+        private readonly int[][] thirteenthDiminishedFifthMinorNinth =
                     {
                                 new int[]{1, 34, 23, 0, 22, 11},
                     };
 
         //AM7
-        private readonly int[][] mDatabase22w =
+        private readonly int[][] thirteenthMinorNinth =
                     {
                                 new int[]{1, 34, 23, 11, 22, 11},
                     };
 
         //AM7
-        private readonly int[][] mDatabase22x =
+        private readonly int[][] thirteenthAugmentedNinth =
                     {
                                 new int[]{1, 33, 44, 11, 22, 11},
                     };
 
         //AM7
-        private readonly int[][] mDatabase22y =
+        private readonly int[][] thirteenthAugmentedEleventh =
                     {
                                 new int[]{1, 0, 34, 33, 21, 32},
                     };
 
         //AM7
-        private readonly int[][] mDatabase22z =
+        private readonly int[][] minorThirteenth =
                     {
                                 new int[]{1, 33, 32, 11, 11, 11},
                     };
 
 
         //AM7
-        private readonly int[][] mDatabase23a =
+        private readonly int[][] majorThirteenth =
                     {
                                 new int[]{1, 34, 0, 11, 22, 33},
                     };
@@ -575,8 +575,8 @@ namespace CharangoMasterMAUI.Db.Charango
         }
 
         /// <summary>
-        /// Positional list of 80 tables: index 0 to 31 hold three shapes each (mDatabase20 to
-        /// mDatabase21e), and index 32 to 79 hold one shape each (mDatabase21f to mDatabase23a).
+        /// Positional list of 80 tables: index 0 to 31 hold three shapes each (major to
+        /// thirteenth), and index 32 to 79 hold one shape each (slashC to majorThirteenth).
         /// Reordering, inserting or removing an entry moves every later chord to a different slot.
         /// It also breaks the match with CRootDatabase, which lists its tables in the same label
         /// order. Every get builds a new outer array, but the inner tables are the field arrays
@@ -586,14 +586,14 @@ namespace CharangoMasterMAUI.Db.Charango
         /// </summary>
         public override int[][][] DbDatabase => new int[][][]
         {
-            mDatabase20,mDatabase20a,mDatabase20b,mDatabase20c,mDatabase20d,mDatabase20e,mDatabase20f,mDatabase20g,mDatabase20h,mDatabase20i,
-            mDatabase20j,mDatabase20k,mDatabase20l,mDatabase20m,mDatabase20n,mDatabase20o,mDatabase20p,mDatabase20q,mDatabase20r,mDatabase20s,
-            mDatabase20t,mDatabase20u,mDatabase20v,mDatabase20w,mDatabase20x,mDatabase20y,mDatabase20z,mDatabase21a,mDatabase21b,mDatabase21c,
-            mDatabase21d,mDatabase21e,mDatabase21f,mDatabase21g,mDatabase21h,mDatabase21i,mDatabase21j,mDatabase21k,mDatabase21l,mDatabase21m,
-            mDatabase21n,mDatabase21o,mDatabase21p,mDatabase21q,mDatabase21r,mDatabase21s,mDatabase21t,mDatabase21u,mDatabase21v,mDatabase21w,
-            mDatabase21x,mDatabase21y,mDatabase21z,mDatabase22a,mDatabase22b,mDatabase22c,mDatabase22d,mDatabase22e,mDatabase22f,mDatabase22g,
-            mDatabase22h,mDatabase22i,mDatabase22j,mDatabase22k,mDatabase22l,mDatabase22m,mDatabase22n,mDatabase22o,mDatabase22p,mDatabase22q,
-            mDatabase22r,mDatabase22s,mDatabase22t,mDatabase22u,mDatabase22v,mDatabase22w,mDatabase22x,mDatabase22y,mDatabase22z,mDatabase23a,
+            major,minor,seventh,minorSeventh,fifth,sixth,minorSixth,majorSeventh,diminished,diminishedSeventh,
+            majorDiminishedFifth,augmented,suspendedSecond,suspendedFourth,seventhSuspendedFourth,minorSeventhDiminishedFifth,majorAddedNinth,minorAddedNinth,majorSixthAddedNinth,minorSixthAddedNinth,
+            seventhDiminishedFifth,seventhAugmentedFifth,seventhMinorNinth,seventhAugmentedNinth,minorMajorSeventh,majorSeventhDiminishedFifth,majorSeventhAugmentedFifth,ninth,minorNinth,majorNinth,
+            eleventh,thirteenth,slashC,slashDb,slashD,slashEb,slashE,slashF,slashFSharp,slashG,
+            slashAb,slashA,slashBb,slashB,fourth,majorAddedEleventh,suspendedFourthAddedNinth,minorDiminishedSixth,seventhSuspendedSecond,seventhDiminishedFifthMinorNinth,
+            seventhDiminishedFifthAugmentedNinth,seventhAugmentedFifthMinorNinth,seventhAugmentedFifthAugmentedNinth,seventhAddedEleventh,seventhAddedThirteenth,seventhAugmentedEleventh,minorSeventhDiminishedFifthMinorNinth,minorSeventhDiminishedNinth,minorSeventhAddedEleventh,majorSeventhAugmentedEleventh,
+            ninthSuspendedFourth,ninthDiminishedFifth,ninthAugmentedFifth,ninthAugmentedEleventh,minorNinthDiminishedFifth,minorMajorNinth,majorNinthDiminishedFifth,majorNinthAugmentedFifth,majorNinthAugmentedEleventh,majorNinthAddedSixth,
+            eleventhDiminishedNinth,minorEleventh,majorEleventh,thirteenthSuspendedFourth,thirteenthDiminishedFifthMinorNinth,thirteenthMinorNinth,thirteenthAugmentedNinth,thirteenthAugmentedEleventh,minorThirteenth,majorThirteenth,
         };
     }
 }

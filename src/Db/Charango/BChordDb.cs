@@ -5,13 +5,13 @@ namespace CharangoMasterMAUI.Db.Charango {
     /// they cannot be reassigned, but the row contents can still be written through DbDatabase.
     /// </summary>
     public class BChordDb : NoteDb {
-        private readonly int[][] mDatabase30 = [
+        private readonly int[][] major = [
             [1, 21, 21, 21, 32, 43],
             [6, 24, 12, 23, 11, -1],
             [7, 11, 32, 54, 53, -1],
         ];
 
-        private readonly int[][] mDatabase30a = [
+        private readonly int[][] minor = [
             [1, 21, 21, 21, 21, -1],
             [1, 21, 21, 21, 21, 42],
             [5, 34, 11, 33, 22, -1],
@@ -21,188 +21,188 @@ namespace CharangoMasterMAUI.Db.Charango {
         /// This table has four rows while its neighbours have three. The extra row is appended
         /// last, so the first three keep their order.
         /// </summary>
-        private readonly int[][] mDatabase30b = [
+        private readonly int[][] seventh = [
             [1, 21, 21, 21, 32, 21],
             [1, 54, 21, 21, 32, -1],
             [5, 34, 23, 11, 22, -1],
             [1, 54, 0, 21, 32, 43],
         ];
 
-        private readonly int[][] mDatabase30c = [
+        private readonly int[][] minorSeventh = [
             [1, 21, 21, 21, 21, 21],
             [5, 11, 11, 33, 22, -1],
             [7, 11, 33, 11, 32, 11],
         ];
 
-        private readonly int[][] mDatabase30d = [
+        private readonly int[][] fifth = [
             [2, 11, 11, 11, 54, -1],
             [6, 23, 44, 22, 11, -1],
             [7, 11, 32, 11, 54, -1],
         ];
 
-        private readonly int[][] mDatabase30e = [
+        private readonly int[][] sixth = [
             [1, 43, 21, 21, 32, -1],
             [1, 21, 21, 43, 32, -1],
             [4, 11, 33, 11, 32, 11],
         ];
 
-        private readonly int[][] mDatabase30f = [
+        private readonly int[][] minorSixth = [
             [1, 43, 21, 21, 21, -1],
             [1, 21, 21, 42, 21, -1],
             [4, 11, 22, 44, 33, -1],
         ];
 
-        private readonly int[][] mDatabase30g = [
+        private readonly int[][] majorSeventh = [
             [1, 21, 21, 21, 33, 32],
             [6, 11, 11, 22, 11, -1],
             [6, 11, 11, 22, 11, 33],
         ];
 
-        private readonly int[][] mDatabase30h = [
+        private readonly int[][] diminished = [
             [1, 11, 23, 11, 22, -1],
             [5, 33, 11, 32, 11, -1],
             [7, 11, 22, 43, 54, -1],
         ];
 
-        private readonly int[][] mDatabase30i = [
+        private readonly int[][] diminishedSeventh = [
             [1, 11, 23, 11, 22, 11],
             [1, 41, 53, 41, 52, 41],
             [7, 11, 23, 11, 22, 11],
         ];
 
-        private readonly int[][] mDatabase30j = [
+        private readonly int[][] majorDiminishedFifth = [
             [1, 11, 22, 11, 33, -1],
             [5, 34, 22, 33, 11, -1],
             [8, 44, 11, 43, 42, -1],
         ];
 
-        private readonly int[][] mDatabase30k = [
+        private readonly int[][] augmented = [
             [1, 34, 21, 33, 32, 0],
             [3, 11, 43, 54, 11, 0],
             [6, 24, 11, 23, 22, -1],
         ];
 
-        private readonly int[][] mDatabase30l = [
+        private readonly int[][] suspendedSecond = [
             [1, 24, 23, 22, 11, -1],
             [6, 44, 44, 22, 11, -1],
             [4, 44, 11, 43, 32, -1],
         ];
 
-        private readonly int[][] mDatabase30m = [
+        private readonly int[][] suspendedFourth = [
             [1, 21, 21, 21, 42, -1],
             [2, 0, 11, 0, 54, -1],
             [6, 24, 23, 22, 11, -1],
         ];
 
-        private readonly int[][] mDatabase30n = [
+        private readonly int[][] seventhSuspendedFourth = [
             [1, 21, 21, 21, 42, 21],
             [1, 0, 0, 21, 43, 42],
             [5, 11, 34, 33, 22, -1],
         ];
 
-        private readonly int[][] mDatabase30o = [
+        private readonly int[][] minorSeventhDiminishedFifth = [
             [1, 11, 24, 11, 23, 22],
             [5, 11, 11, 32, 11, -1],
             [7, 11, 22, 11, 33, 11],
         ];
 
-        private readonly int[][] mDatabase30p = [
+        private readonly int[][] majorAddedNinth = [
             [1, 21, 44, 21, 32, 43],
             [6, 23, 11, 22, 11, 11],
             [6, 44, 11, 22, 11, 11],
         ];
 
-        private readonly int[][] mDatabase30q = [
+        private readonly int[][] minorAddedNinth = [
             [1, 21, 43, 21, 21, 42],
             [5, 54, 11, 33, 22, -1],
             [9, 11, 11, 22, 33, -1],
         ];
 
-        private readonly int[][] mDatabase30r = [
+        private readonly int[][] majorSixthAddedNinth = [
             [1, 44, 44, 21, 32, 43],
             [6, 44, 11, 22, 33, 11],
             [6, 44, 11, 22, 33, -1],
         ];
 
-        private readonly int[][] mDatabase30s = [
+        private readonly int[][] minorSixthAddedNinth = [
             [1, 44, 43, 21, 21, 42],
             [1, 43, 42, 21, 21, -1],
             [4, 11, 11, 11, 33, 44],
         ];
 
-        private readonly int[][] mDatabase30t = [
+        private readonly int[][] seventhDiminishedFifth = [
             [1, 11, 22, 54, 33, -1],
             [5, 11, 22, 33, 11, -1],
             [7, 11, 22, 54, 33, -1],
         ];
 
-        private readonly int[][] mDatabase30u = [
+        private readonly int[][] seventhAugmentedFifth = [
             [1, 54, 21, 33, 32, -1],
             [5, 11, 22, 34, 33, -1],
             [7, 54, 43, 11, 32, -1],
         ];
 
-        private readonly int[][] mDatabase30v = [
+        private readonly int[][] seventhMinorNinth = [
             [5, 34, 23, 11, 22, 11],
             [5, 11, 23, 34, 22, 11],
             [8, 11, 54, 11, 43, 11],
         ];
 
-        private readonly int[][] mDatabase30w = [
+        private readonly int[][] seventhAugmentedNinth = [
             [1, 54, 54, 21, 32, 43],
             [6, 54, 11, 22, 43, -1],
             [9, 22, 11, 33, 11, -1],
         ];
 
-        private readonly int[][] mDatabase30x = [
+        private readonly int[][] minorMajorSeventh = [
             [1, 21, 21, 21, 21, 32],
             [2, 54, 11, 11, 11, -1],
             [5, 23, 11, 34, 22, -1],
         ];
 
-        private readonly int[][] mDatabase30y = [
+        private readonly int[][] majorSeventhDiminishedFifth = [
             [1, 11, 11, 11, 33, 44],
             [1, 11, 22, 11, 34, 33],
             [7, 11, 22, 54, 43, -1],
         ];
 
-        private readonly int[][] mDatabase30z = [
+        private readonly int[][] majorSeventhAugmentedFifth = [
             [3, 11, 43, 54, 11, 11],
             [6, 23, 11, 11, 22, -1],
             [6, 11, 11, 23, 22, -1], 
         ];
 
-        private readonly int[][] mDatabase31a = [
+        private readonly int[][] ninth = [
             [3, 54, 22, 33, 11, -1],
             [6, 44, 11, 22, 43, -1],
             [9, 11, 44, 33, 32, -1], 
         ];
 
-        private readonly int[][] mDatabase31b = [
+        private readonly int[][] minorNinth = [
             [1, 21, 42, 21, 21, 21],
             [5, 11, 11, 33, 22, 22],
             [9, 11, 11, 22, 11, -1],
         ];
 
-        private readonly int[][] mDatabase31c = [
+        private readonly int[][] majorNinth = [
             [6, 43, 11, 11, 11, 11],
             [6, 11, 11, 22, 11, 11],
             [9, 11, 11, 33, 22, -1], 
         ];
 
-        private readonly int[][] mDatabase31d = [
+        private readonly int[][] eleventh = [
             [1, 24, 23, 0, 11, 22],
             [1, 0, 24, 23, 11, 22],
             [9, 11, 11, 32, 11, 11],
         ];
 
-        private readonly int[][] mDatabase31e = [
+        private readonly int[][] thirteenth = [
             [1, 43, 21, 21, 32, 21],
             [1, 44, 0, 21, 32, 43],
             [4, 11, 34, 22, 33, 11], 
         ];
 
-        private readonly int[][] mDatabase31f = [
+        private readonly int[][] slashC = [
             [1, 21, 21, 21, 32, 54], 
         ];
 
@@ -210,23 +210,23 @@ namespace CharangoMasterMAUI.Db.Charango {
         /// The rows from here use -1 on the first string with the start at fret 6, and carry codes
         /// on the other four strings.
         /// </summary>
-        private readonly int[][] mDatabase31g = [
+        private readonly int[][] slashDb = [
             [6, -1, 13, 24, 12, 11], 
         ];
 
-        private readonly int[][] mDatabase31h = [
+        private readonly int[][] slashD = [
             [6, -1, 12, 24, 11, 23],
         ];
 
-        private readonly int[][] mDatabase31i = [
+        private readonly int[][] slashEb = [
             [1, 21, 21, 21, 32, -1],
         ];
 
-        private readonly int[][] mDatabase31j = [
+        private readonly int[][] slashE = [
             [6, -1, 11, 22, 11, 44],
         ];
 
-        private readonly int[][] mDatabase31k = [
+        private readonly int[][] slashF = [
             [6, -1, 11, 22, 11, 54],
         ];
 
@@ -234,171 +234,171 @@ namespace CharangoMasterMAUI.Db.Charango {
         /// This table is empty: it holds no fingering at all for this chord type. It still has to
         /// stay in the list below so that every later chord type keeps its position.
         /// </summary>
-        private readonly int[][] mDatabase31l = [
+        private readonly int[][] slashFSharp = [
 
         ];
 
-        private readonly int[][] mDatabase31m = [
+        private readonly int[][] slashG = [
             [1, 21, 21, 21, 32, 0],
         ];
 
-        private readonly int[][] mDatabase31n = [
+        private readonly int[][] slashAb = [
             [7, 54, 33, 11, 22, -1],
         ];
 
-        private readonly int[][] mDatabase31o = [
+        private readonly int[][] slashA = [
             [1, 21, 21, 21, 32, 21],
         ];
 
-        private readonly int[][] mDatabase31p = [
+        private readonly int[][] slashBb = [
             [1, 21, 21, 21, 33, 32],
         ];
 
-        private readonly int[][] mDatabase31q = [
+        private readonly int[][] slashB = [
             [1, 21, 21, 21, 32, 43],
         ];
 
-        private readonly int[][] mDatabase31r = [
+        private readonly int[][] fourth = [
             [1, 0, 21, 0, 43, 42],
         ];
 
-        private readonly int[][] mDatabase31s = [
+        private readonly int[][] majorAddedEleventh = [
             [1, 21, 21, 0, 32, -1],
         ];
 
-        private readonly int[][] mDatabase31t = [
+        private readonly int[][] suspendedFourthAddedNinth = [
             [1, 23, 22, 0, 11, -1],
         ];
 
-        private readonly int[][] mDatabase31u = [
+        private readonly int[][] minorDiminishedSixth = [
             [1, 32, 21, 21, 21, 0],
         ];
 
-        private readonly int[][] mDatabase31v = [
+        private readonly int[][] seventhSuspendedSecond = [
             [7, 34, 11, 33, 32, -1],
         ];
 
-        private readonly int[][] mDatabase31w = [
+        private readonly int[][] seventhDiminishedFifthMinorNinth = [
             [5, 11, 22, 33, 11, 11],
         ];
 
-        private readonly int[][] mDatabase31x = [
+        private readonly int[][] seventhDiminishedFifthAugmentedNinth = [
             [7, 11, 22, 11, 33, 11],
         ];
 
-        private readonly int[][] mDatabase31y = [
+        private readonly int[][] seventhAugmentedFifthMinorNinth = [
             [5, 33, 22, 11, 0, 0],
         ];
 
-        private readonly int[][] mDatabase31z = [
+        private readonly int[][] seventhAugmentedFifthAugmentedNinth = [
             [1, 54, 53, 31, 31, 42],
         ];
 
-        private readonly int[][] mDatabase32a = [
+        private readonly int[][] seventhAddedEleventh = [
             [1, 0, 0, 21, 32, 43],
         ];
 
-        private readonly int[][] mDatabase32b = [
+        private readonly int[][] seventhAddedThirteenth = [
             [1, 44, 0, 21, 32, 43],
         ];
 
-        private readonly int[][] mDatabase32c = [
+        private readonly int[][] seventhAugmentedEleventh = [
             [1, 11, 0, 22, 33, 44],
         ];
 
-        private readonly int[][] mDatabase32d = [
+        private readonly int[][] minorSeventhDiminishedFifthMinorNinth = [
             [5, 11, 11, 32, 11, 11],
         ];
 
-        private readonly int[][] mDatabase32e = [
+        private readonly int[][] minorSeventhDiminishedNinth = [
             [5, 11, 11, 33, 22, 11],
         ];
 
-        private readonly int[][] mDatabase32f = [
+        private readonly int[][] minorSeventhAddedEleventh = [
             [1, 0, 24, 23, 22, 21],
         ];
 
-        private readonly int[][] mDatabase32g = [
+        private readonly int[][] majorSeventhAugmentedEleventh = [
             [1, 11, 11, 22, 33, 44],
         ];
 
-        private readonly int[][] mDatabase32h = [
+        private readonly int[][] ninthSuspendedFourth = [
             [1, 24, 23, 0, 11, 22],
         ];
 
-        private readonly int[][] mDatabase32i = [
+        private readonly int[][] ninthDiminishedFifth = [
             [5, 54, 22, 33, 11, -1],
         ];
 
-        private readonly int[][] mDatabase32j = [
+        private readonly int[][] ninthAugmentedFifth = [
             [6, 44, 11, 22, 43, 0],
         ];
 
-        private readonly int[][] mDatabase32k = [
+        private readonly int[][] ninthAugmentedEleventh = [
             [1, 11, 44, 22, 33, -1],
         ];
 
-        private readonly int[][] mDatabase32l = [
+        private readonly int[][] minorNinthDiminishedFifth = [
             [5, 54, 0, 33, 11, 32],
         ];
 
-        private readonly int[][] mDatabase32m = [
+        private readonly int[][] minorMajorNinth = [
             [2, 11, 11, 54, 11, 53],
         ];
 
-        private readonly int[][] mDatabase32n = [
+        private readonly int[][] majorNinthDiminishedFifth = [
             [1, 11, 22, 11, 11, 33],
         ];
 
-        private readonly int[][] mDatabase32o = [
+        private readonly int[][] majorNinthAugmentedFifth = [
             [3, 11, 22, 54, 11, 11],
         ];
 
-        private readonly int[][] mDatabase32p = [
+        private readonly int[][] majorNinthAugmentedEleventh = [
             [1, 11, 11, 22, 11, 44],
         ];
 
-        private readonly int[][] mDatabase32q = [
+        private readonly int[][] majorNinthAddedSixth = [
             [6, 11, 11, 22, 33, 11],
         ];
 
-        private readonly int[][] mDatabase32r = [
+        private readonly int[][] eleventhDiminishedNinth = [
             [1, 0, 0, 21, 0, 42],
         ];
 
-        private readonly int[][] mDatabase32s = [
+        private readonly int[][] minorEleventh = [
             [4, 0, 11, 22, 33, 44],
         ];
 
-        private readonly int[][] mDatabase32t = [
+        private readonly int[][] majorEleventh = [
             [1, 0, 44, 21, 33, 32],
         ];
 
-        private readonly int[][] mDatabase32u = [
+        private readonly int[][] thirteenthSuspendedFourth = [
             [1, 44, 23, 0, 11, 22],
         ];
 
-        private readonly int[][] mDatabase32v = [
+        private readonly int[][] thirteenthDiminishedFifthMinorNinth = [
             [4, 11, 33, 54, 22, 11],
         ];
 
-        private readonly int[][] mDatabase32w = [
+        private readonly int[][] thirteenthMinorNinth = [
             [1, 44, 33, 21, 32, 21],
         ];
 
-        private readonly int[][] mDatabase32x = [
+        private readonly int[][] thirteenthAugmentedNinth = [
             [1, 43, 54, 21, 32, 21],
         ];
 
-        private readonly int[][] mDatabase32y = [
+        private readonly int[][] thirteenthAugmentedEleventh = [
             [1, 41, 41, 53, 52, 41],
         ];
 
-        private readonly int[][] mDatabase32z = [
+        private readonly int[][] minorThirteenth = [
             [4, 11, 11, 22, 33, 44],
         ];
 
-        private readonly int[][] mDatabase33a = [
+        private readonly int[][] majorThirteenth = [
             [4, 11, 11, 33, 32, 11],
         ];
 
@@ -416,7 +416,7 @@ namespace CharangoMasterMAUI.Db.Charango {
             get {
                 // Every read builds a new outer array around the shared field arrays. Changing a
                 // row through the result changes the stored table.
-                return [mDatabase30, mDatabase30a, mDatabase30b, mDatabase30c, mDatabase30d, mDatabase30e, mDatabase30f, mDatabase30g, mDatabase30h, mDatabase30i, mDatabase30j, mDatabase30k, mDatabase30l, mDatabase30m, mDatabase30n, mDatabase30o, mDatabase30p, mDatabase30q, mDatabase30r, mDatabase30s, mDatabase30t, mDatabase30u, mDatabase30v, mDatabase30w, mDatabase30x, mDatabase30y, mDatabase30z, mDatabase31a, mDatabase31b, mDatabase31c, mDatabase31d, mDatabase31e, mDatabase31f, mDatabase31g, mDatabase31h, mDatabase31i, mDatabase31j, mDatabase31k, mDatabase31l, mDatabase31m, mDatabase31n, mDatabase31o, mDatabase31p, mDatabase31q, mDatabase31r, mDatabase31s, mDatabase31t, mDatabase31u, mDatabase31v, mDatabase31w, mDatabase31x, mDatabase31y, mDatabase31z, mDatabase32a, mDatabase32b, mDatabase32c, mDatabase32d, mDatabase32e, mDatabase32f, mDatabase32g, mDatabase32h, mDatabase32i, mDatabase32j, mDatabase32k, mDatabase32l, mDatabase32m, mDatabase32n, mDatabase32o, mDatabase32p, mDatabase32q, mDatabase32r, mDatabase32s, mDatabase32t, mDatabase32u, mDatabase32v, mDatabase32w, mDatabase32x, mDatabase32y, mDatabase32z, mDatabase33a];
+                return [major, minor, seventh, minorSeventh, fifth, sixth, minorSixth, majorSeventh, diminished, diminishedSeventh, majorDiminishedFifth, augmented, suspendedSecond, suspendedFourth, seventhSuspendedFourth, minorSeventhDiminishedFifth, majorAddedNinth, minorAddedNinth, majorSixthAddedNinth, minorSixthAddedNinth, seventhDiminishedFifth, seventhAugmentedFifth, seventhMinorNinth, seventhAugmentedNinth, minorMajorSeventh, majorSeventhDiminishedFifth, majorSeventhAugmentedFifth, ninth, minorNinth, majorNinth, eleventh, thirteenth, slashC, slashDb, slashD, slashEb, slashE, slashF, slashFSharp, slashG, slashAb, slashA, slashBb, slashB, fourth, majorAddedEleventh, suspendedFourthAddedNinth, minorDiminishedSixth, seventhSuspendedSecond, seventhDiminishedFifthMinorNinth, seventhDiminishedFifthAugmentedNinth, seventhAugmentedFifthMinorNinth, seventhAugmentedFifthAugmentedNinth, seventhAddedEleventh, seventhAddedThirteenth, seventhAugmentedEleventh, minorSeventhDiminishedFifthMinorNinth, minorSeventhDiminishedNinth, minorSeventhAddedEleventh, majorSeventhAugmentedEleventh, ninthSuspendedFourth, ninthDiminishedFifth, ninthAugmentedFifth, ninthAugmentedEleventh, minorNinthDiminishedFifth, minorMajorNinth, majorNinthDiminishedFifth, majorNinthAugmentedFifth, majorNinthAugmentedEleventh, majorNinthAddedSixth, eleventhDiminishedNinth, minorEleventh, majorEleventh, thirteenthSuspendedFourth, thirteenthDiminishedFifthMinorNinth, thirteenthMinorNinth, thirteenthAugmentedNinth, thirteenthAugmentedEleventh, minorThirteenth, majorThirteenth];
             }
         }
     }

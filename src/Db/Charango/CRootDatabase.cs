@@ -12,15 +12,15 @@ namespace CharangoMasterMAUI.Db.Charango
     public class CRootDatabase : NoteDb
     {
         /// <summary>
-        /// Index 0 in DbDatabase, so it sits in the same slot as mDatabase20 in AsharpDatabase, and
+        /// Index 0 in DbDatabase, so it sits in the same slot as major in AsharpDatabase, and
         /// it too has no label comment. It and the next 31 tables hold three shapes each. Starting
         /// frets may repeat within a table: here two rows start at fret 1 and one at fret 7, and
         /// they differ only in their codes. Many rows here contain 0 codes, and -1 also appears in
-        /// several tables such as mDatabase40h. Both are kept exactly as written; changing a 0 to
+        /// several tables such as diminished. Both are kept exactly as written; changing a 0 to
         /// -1, or the reverse, gives a different shape. The label comments follow the same order as
         /// in the A sharp class, which is what keeps the two lists slot-for-slot aligned.
         /// </summary>
-        private int[][] mDatabase40 =
+        private int[][] major =
                     {
                                 new int[]{1, 0, 31, 0, 0, 0},
                                 new int[]{1, 31, 31, 0, 0, 0},
@@ -28,7 +28,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         // G7sus
-        private int[][] mDatabase40a =
+        private int[][] minor =
                     {
                                 new int[]{1, 31, 31, 31, 31, 0},
                                 new int[]{6, 33, 11, 32, 0, 0},
@@ -36,7 +36,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-7
-        private int[][] mDatabase40b =
+        private int[][] seventh =
                     {
                                 new int[]{1, 0, 11, 0, 0, 0},
                                 new int[]{1, 32, 11, 0, 0, 0},
@@ -44,7 +44,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-7b5
-        private int[][] mDatabase40c =
+        private int[][] minorSeventh =
                     {
                                 new int[]{1, 31, 31, 31, 31, 31},
                                 new int[]{6, 11, 11, 11, 0, 0},
@@ -52,7 +52,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7sus4
-        private int[][] mDatabase40d =
+        private int[][] fifth =
                     {
                                 new int[]{1, 31, 31, 31, 0, 0},
                                 new int[]{1, 31, 31, 31, 0, 53},
@@ -60,7 +60,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7+5
-        private int[][] mDatabase40e =
+        private int[][] sixth =
                     {
                                 new int[]{1, 0, 0, 0, 0, 0},
                                 new int[]{1, 31, 0, 0, 0, 0},
@@ -68,7 +68,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7
-        private int[][] mDatabase40f =
+        private int[][] minorSixth =
                     {
                                 new int[]{1, 52, 31, 31, 31, 0},
                                 new int[]{1, 31, 31, 52, 31, 0},
@@ -76,7 +76,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G7b9
-        private int[][] mDatabase40g =
+        private int[][] majorSeventh =
                     {
                                 new int[]{1, 0, 21, 0, 0, 0},
                                 new int[]{1, 32, 21, 0, 0, 0},
@@ -84,7 +84,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F-5
-        private int[][] mDatabase40h =
+        private int[][] diminished =
                     {
                                 new int[]{1, 21, 33, 21, 32, -1},
                                 new int[]{6, 33, 11, 32, 11, -1},
@@ -92,7 +92,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F-5+
-        private int[][] mDatabase40i =
+        private int[][] diminishedSeventh =
                     {
                                 new int[]{1, 21, 33, 21, 32, 21},
                                 new int[]{5, 11, 23, 11, 22, 11},
@@ -100,7 +100,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //Fsus2
-        private int[][] mDatabase40j =
+        private int[][] majorDiminishedFifth =
                     {
                                 new int[]{1, 21, 32, 0, 0, -1},
                                 new int[]{1, 0, 32, 21, 0, -1},
@@ -108,7 +108,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F6
-        private int[][] mDatabase40k =
+        private int[][] augmented =
                     {
                                 new int[]{1, 0, 33, 0, 0, 11},
                                 new int[]{1, 0, 31, 43, 42, -1},
@@ -116,7 +116,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F7
-        private int[][] mDatabase40l =
+        private int[][] suspendedSecond =
                     {
                                 new int[]{1, 34, 33, 32, 21, 0},
                                 new int[]{1, 31, 52, 31, 0, 0},
@@ -124,7 +124,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F7b9
-        private int[][] mDatabase40m =
+        private int[][] suspendedFourth =
                     {
                                 new int[]{1, 11, 33, 32, 0, 0},
                                 new int[]{1, 31, 31, 31, 53, 0},
@@ -132,7 +132,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F7b5
-        private int[][] mDatabase40n =
+        private int[][] seventhSuspendedFourth =
                     {
                                 new int[]{1, 11, 11, 11, 0, 0},
                                 new int[]{1, 11, 11, 32, 0, 0},
@@ -140,7 +140,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F-7b9
-        private int[][] mDatabase40o =
+        private int[][] minorSeventhDiminishedFifth =
                     {
                                 new int[]{1, 21, 34, 21, 33, 32},
                                 new int[]{6, 11, 11, 32, 11, -1},
@@ -148,7 +148,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //
-        private int[][] mDatabase40p =
+        private int[][] majorAddedNinth =
                     {
                                 new int[]{1, 0, 32, 0, 21, 0},
                                 new int[]{1, 33, 32, 0, 21, 0},
@@ -156,7 +156,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-7
-        private int[][] mDatabase40q =
+        private int[][] minorAddedNinth =
                     {
                                 new int[]{1, 31, 53, 31, 31, 52},
                                 new int[]{6, 54, 11, 32, 0, 0},
@@ -164,7 +164,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //A7
-        private int[][] mDatabase40r =
+        private int[][] majorSixthAddedNinth =
                     {
                                 new int[]{1, 51, 51, 0, 0, 0},
                                 new int[]{1, 0, 52, 51, 0, 0},
@@ -172,7 +172,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D7
-        private int[][] mDatabase40s =
+        private int[][] minorSixthAddedNinth =
                     {
                                 new int[]{1, 54, 53, 31, 31, 52},
                                 new int[]{1, 31, 54, 53, 31, 52},
@@ -180,7 +180,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-6
-        private int[][] mDatabase40t =
+        private int[][] seventhDiminishedFifth =
                     {
                                 new int[]{1, 22, 11, 0, 0, -1},
                                 new int[]{1, 0, 11, 22, 0, 33},
@@ -188,7 +188,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-5
-        private int[][] mDatabase40u =
+        private int[][] seventhAugmentedFifth =
                     {
                                 new int[]{1, 0, 12, 0, 0, 11},
                                 new int[]{1, 43, 32, 0, 0, 31},
@@ -196,7 +196,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //G-M7
-        private int[][] mDatabase40v =
+        private int[][] seventhMinorNinth =
                     {
                                 new int[]{1, 34, 33, 0, 11, 32},
                                 new int[]{1, 0, 34, 33, 11, 32},
@@ -204,7 +204,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F-M7
-        private int[][] mDatabase40w =
+        private int[][] seventhAugmentedNinth =
                     {
                                 new int[]{1, 34, 33, 0, 32, 31},
                                 new int[]{1, 0, 34, 33, 32, 31},
@@ -212,7 +212,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //F6
-        private int[][] mDatabase40x =
+        private int[][] minorMajorSeventh =
                     {
                                 new int[]{1, 31, 31, 31, 31, 42},
                                 new int[]{6, 23, 11, 22, 0, 0},
@@ -220,7 +220,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //Fsus
-        private int[][] mDatabase40y =
+        private int[][] majorSeventhDiminishedFifth =
                     {
                                 new int[]{1, 21, 21, 0, 0, -1},
                                 new int[]{1, 0, 22, 21, 0, -1},
@@ -228,7 +228,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //Fsus2
-        private int[][] mDatabase40z =
+        private int[][] majorSeventhAugmentedFifth =
                     {
                                 new int[]{1, 0, 22, 0, 0, 11},
                                 new int[]{1, 42, 21, 0, 0, -1},
@@ -236,7 +236,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M7
-        private int[][] mDatabase41a =
+        private int[][] ninth =
                     {
                                 new int[]{1, 34, 33, 0, 21, 32},
                                 new int[]{1, 0, 34, 33, 21, 32},
@@ -244,7 +244,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M5-
-        private int[][] mDatabase41b =
+        private int[][] minorNinth =
                     {
                                 new int[]{1, 31, 53, 31, 31, 31},
                                 new int[]{3, 44, 33, 11, 11, 32},
@@ -252,7 +252,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M7m5
-        private int[][] mDatabase41c =
+        private int[][] majorNinth =
                     {
                                 new int[]{1, 0, 22, 0, 21, 0},
                                 new int[]{1, 0, 53, 31, 0, 42},
@@ -260,7 +260,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M7
-        private int[][] mDatabase41d =
+        private int[][] eleventh =
                     {
                                 new int[]{1, 11, 11, 0, 22, 0},
                                 new int[]{1, 11, 34, 0, 22, 33},
@@ -268,7 +268,7 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         //D-M7sus4
-        private int[][] mDatabase41e =
+        private int[][] thirteenth =
                     {
                                 new int[]{1, 54, 11, 0, 0, 0},
                                 new int[]{1, 33, 0, 0, 0, 32},
@@ -276,290 +276,290 @@ namespace CharangoMasterMAUI.Db.Charango
                     };
 
         // A
-        private int[][] mDatabase41f =
+        private int[][] slashC =
                     {
                                 new int[]{1, 31, 31, 0, 0, 53},
                     };
 
         // A
-        private int[][] mDatabase41g =
+        private int[][] slashDb =
                     {
                                 new int[]{1, 33, 32, 0, 11, -1},
                     };
 
         // A
-        private int[][] mDatabase41h =
+        private int[][] slashD =
                     {
                                 new int[]{1, 33, 32, 0, 21, -1},
                     };
 
         // A
-        private int[][] mDatabase41i =
+        private int[][] slashEb =
                     {
                                 new int[]{1, 33, 32, 0, 31, -1},
                     };
 
         // A
-        private int[][] mDatabase41j =
+        private int[][] slashE =
                     {
                                 new int[]{1, 31, 31, 0, 42, -1},
                     };
 
         // A
-        private int[][] mDatabase41k =
+        private int[][] slashF =
                     {
                                 new int[]{1, 31, 31, 0, 52, -1},
                     };
 
         // A
-        private int[][] mDatabase41l =
+        private int[][] slashFSharp =
                     {
                                 new int[]{3, 11, 11, 0, 43, -1},
                     };
 
         //
-        private int[][] mDatabase41m =
+        private int[][] slashG =
                     {
                                 new int[]{1, 31, 31, 0, 0, 0},
                     };
 
         //
-        private int[][] mDatabase41n =
+        private int[][] slashAb =
                     {
                                 new int[]{1, 33, 32, 0, 0, 11},
                     };
 
         //
-        private int[][] mDatabase41o =
+        private int[][] slashA =
                     {
                                 new int[]{1, 33, 32, 0, 0, 21},
                     };
 
         //
-        private int[][] mDatabase41p =
+        private int[][] slashBb =
                     {
                                 new int[]{1, 33, 32, 0, 0, 31},
                     };
 
         //
-        private int[][] mDatabase41q =
+        private int[][] slashB =
                     {
                                 new int[]{1, 31, 31, 0, 0, 43},
                     };
 
         //
-        private int[][] mDatabase41r =
+        private int[][] fourth =
                     {
                                 new int[]{1, 11, 32, 11, 0, -1},
                     };
 
         //
-        private int[][] mDatabase41s =
+        private int[][] majorAddedEleventh =
                     {
                                 new int[]{1, 0, 32, 11, 0, 0},
                     };
 
         //
-        private int[][] mDatabase41t =
+        private int[][] suspendedFourthAddedNinth =
                     {
                                 new int[]{1, 11, 34, 33, 22, 0},
                     };
 
         // A+5
-        private int[][] mDatabase41u =
+        private int[][] minorDiminishedSixth =
                     {
                                 new int[]{1, 42, 31, 31, 31, 0},
                     };
 
         // A+5
-        private int[][] mDatabase41v =
+        private int[][] seventhSuspendedSecond =
                     {
                                 new int[]{5, 23, 11, 22, 0, 0},
                     };
 
         // A+5
-        private int[][] mDatabase41w =
+        private int[][] seventhDiminishedFifthMinorNinth =
                     {
                                 new int[]{1, 21, 43, 0, 0, 32},
                     };
 
         // A7
-        private int[][] mDatabase41x =
+        private int[][] seventhDiminishedFifthAugmentedNinth =
                     {
                                 new int[]{6, 11, 22, 11, 11, 33},
                     };
 
         // A7
-        private int[][] mDatabase41y =
+        private int[][] seventhAugmentedFifthMinorNinth =
                     {
                                 new int[]{1, 43, 42, 0, 0, 31},
                     };
 
         // A7
-        private int[][] mDatabase41z =
+        private int[][] seventhAugmentedFifthAugmentedNinth =
                     {
                                 new int[]{3, 0, 44, 22, 0, 11},
                     };
 
         // Asus4
-        private int[][] mDatabase42a =
+        private int[][] seventhAddedEleventh =
                     {
                                 new int[]{1, 11, 11, 0, 0, 0},
                     };
 
         // Asus4
-        private int[][] mDatabase42b =
+        private int[][] seventhAddedThirteenth =
                     {
                                 new int[]{1, 54, 11, 0, 0, 0},
                     };
 
         // Asus4
-        private int[][] mDatabase42c =
+        private int[][] seventhAugmentedEleventh =
                     {
                                 new int[]{1, 22, 11, 0, 0, 0},
                     };
 
         // Asus4
-        private int[][] mDatabase42d =
+        private int[][] minorSeventhDiminishedFifthMinorNinth =
                     {
                                 new int[]{6, 33, 11, 11, 11, 11},
                     };
 
         // Asus4
-        private int[][] mDatabase42e =
+        private int[][] minorSeventhDiminishedNinth =
                     {
                                 new int[]{6, 43, 11, 11, 0, 0},
                     };
 
         // Asus4
-        private int[][] mDatabase42f =
+        private int[][] minorSeventhAddedEleventh =
                     {
                                 new int[]{1, 11, 11, 11, 32, 0},
                     };
 
         // Asus4
-        private int[][] mDatabase42g =
+        private int[][] majorSeventhAugmentedEleventh =
                     {
                                 new int[]{1, 21, 21, 0, 0, 0},
                     };
 
         // Asus4
-        private int[][] mDatabase42h =
+        private int[][] ninthSuspendedFourth =
                     {
                                 new int[]{5, 44, 11, 22, 11, 0},
                     };
 
         // Am
-        private int[][] mDatabase42i =
+        private int[][] ninthDiminishedFifth =
                     {
                                 new int[]{1, 21, 54, 0, 0, 32},
                     };
 
         // Am
-        private int[][] mDatabase42j =
+        private int[][] ninthAugmentedFifth =
                     {
                                 new int[]{1, 0, 53, 42, 0, 31},
                     };
 
         // Am
-        private int[][] mDatabase42k =
+        private int[][] ninthAugmentedEleventh =
                     {
                                 new int[]{1, 22, 33, 0, 21, 0},
                     };
 
         // Am6
-        private int[][] mDatabase42l =
+        private int[][] minorNinthDiminishedFifth =
                     {
                                 new int[]{6, 11, 11, 33, 11, 22},
                     };
 
         // Am6
-        private int[][] mDatabase42m =
+        private int[][] minorMajorNinth =
                     {
                                 new int[]{3, 11, 11, 54, 11, 53},
                     };
 
         // Am6
-        private int[][] mDatabase42n =
+        private int[][] majorNinthDiminishedFifth =
                     {
                                 new int[]{1, 0, 54, 21, 0, 43},
                     };
 
         // Am6 barre 3rd fret
-        private int[][] mDatabase42o =
+        private int[][] majorNinthAugmentedFifth =
                     {
                                 new int[]{1, 0, 53, 42, 0, 41},
                     };
 
         // Am6 in the open
-        private int[][] mDatabase42p =
+        private int[][] majorNinthAugmentedEleventh =
                     {
                                 new int[]{1, 23, 22, 0, 21, 0},
                     };
 
         //
-        private int[][] mDatabase42q =
+        private int[][] majorNinthAddedSixth =
                     {
                                 new int[]{1, 54, 53, 0, 0, 41},
                     };
 
         //
-        private int[][] mDatabase42r =
+        private int[][] eleventhDiminishedNinth =
                     {
                                 new int[]{1, 13, 12, 0, 11, 0},
                     };
 
         //
-        private int[][] mDatabase42s =
+        private int[][] minorEleventh =
                     {
                                 new int[]{8, 33, 11, 11, 32, 11},
                     };
 
         //
-        private int[][] mDatabase42t =
+        private int[][] majorEleventh =
                     {
                                 new int[]{1, 11, 23, 0, 22, 0},
                     };
 
         // AM7
-        private int[][] mDatabase42u =
+        private int[][] thirteenthSuspendedFourth =
                     {
                                 new int[]{5, 11, 11, 22, 11, 11},
                     };
 
         // AM7
-        private int[][] mDatabase42v =
+        private int[][] thirteenthDiminishedFifthMinorNinth =
                     {
                                 new int[]{6, 0, 0, 13, 12, 11},
                     };
 
         // AM7
-        private int[][] mDatabase42w =
+        private int[][] thirteenthMinorNinth =
                     {
                                 new int[]{1, 53, 42, 0, 0, 31},
                     };
 
         // AM7
-        private int[][] mDatabase42x =
+        private int[][] thirteenthAugmentedNinth =
                     {
                                 new int[]{1, 54, 32, 0, 31, 0},
                     };
 
 
         // AM7
-        private int[][] mDatabase42y =
+        private int[][] thirteenthAugmentedEleventh =
                     {
                                 new int[]{1, 54, 53, 21, 0, 0},
                     };
 
         // AM7
-        private int[][] mDatabase42z =
+        private int[][] minorThirteenth =
                     {
                                 new int[]{1, 54, 53, 31, 31, 31},
                     };
 
         // AM7
-        private int[][] mDatabase43a =
+        private int[][] majorThirteenth =
                     {
                                 new int[]{1, 53, 21, 0, 0, 0},
                     };
@@ -584,14 +584,14 @@ namespace CharangoMasterMAUI.Db.Charango
         /// </summary>
         public override int[][][] DbDatabase => new int[][][]
         {
-            mDatabase40,mDatabase40a,mDatabase40b,mDatabase40c,mDatabase40d,mDatabase40e,mDatabase40f,mDatabase40g,mDatabase40h,mDatabase40i,
-            mDatabase40j,mDatabase40k,mDatabase40l,mDatabase40m,mDatabase40n,mDatabase40o,mDatabase40p,mDatabase40q,mDatabase40r,mDatabase40s,
-            mDatabase40t,mDatabase40u,mDatabase40v,mDatabase40w,mDatabase40x,mDatabase40y,mDatabase40z,mDatabase41a,mDatabase41b,mDatabase41c,
-            mDatabase41d,mDatabase41e,mDatabase41f,mDatabase41g,mDatabase41h,mDatabase41i,mDatabase41j,mDatabase41k,mDatabase41l,mDatabase41m,
-            mDatabase41n,mDatabase41o,mDatabase41p,mDatabase41q,mDatabase41r,mDatabase41s,mDatabase41t,mDatabase41u,mDatabase41v,mDatabase41w,
-            mDatabase41x,mDatabase41y,mDatabase41z,mDatabase42a,mDatabase42b,mDatabase42c,mDatabase42d,mDatabase42e,mDatabase42f,mDatabase42g,
-            mDatabase42h,mDatabase42i,mDatabase42j,mDatabase42k,mDatabase42l,mDatabase42m,mDatabase42n,mDatabase42o,mDatabase42p,mDatabase42q,
-            mDatabase42r,mDatabase42s,mDatabase42t,mDatabase42u,mDatabase42v,mDatabase42w,mDatabase42x,mDatabase42y,mDatabase42z,mDatabase43a,
+            major,minor,seventh,minorSeventh,fifth,sixth,minorSixth,majorSeventh,diminished,diminishedSeventh,
+            majorDiminishedFifth,augmented,suspendedSecond,suspendedFourth,seventhSuspendedFourth,minorSeventhDiminishedFifth,majorAddedNinth,minorAddedNinth,majorSixthAddedNinth,minorSixthAddedNinth,
+            seventhDiminishedFifth,seventhAugmentedFifth,seventhMinorNinth,seventhAugmentedNinth,minorMajorSeventh,majorSeventhDiminishedFifth,majorSeventhAugmentedFifth,ninth,minorNinth,majorNinth,
+            eleventh,thirteenth,slashC,slashDb,slashD,slashEb,slashE,slashF,slashFSharp,slashG,
+            slashAb,slashA,slashBb,slashB,fourth,majorAddedEleventh,suspendedFourthAddedNinth,minorDiminishedSixth,seventhSuspendedSecond,seventhDiminishedFifthMinorNinth,
+            seventhDiminishedFifthAugmentedNinth,seventhAugmentedFifthMinorNinth,seventhAugmentedFifthAugmentedNinth,seventhAddedEleventh,seventhAddedThirteenth,seventhAugmentedEleventh,minorSeventhDiminishedFifthMinorNinth,minorSeventhDiminishedNinth,minorSeventhAddedEleventh,majorSeventhAugmentedEleventh,
+            ninthSuspendedFourth,ninthDiminishedFifth,ninthAugmentedFifth,ninthAugmentedEleventh,minorNinthDiminishedFifth,minorMajorNinth,majorNinthDiminishedFifth,majorNinthAugmentedFifth,majorNinthAugmentedEleventh,majorNinthAddedSixth,
+            eleventhDiminishedNinth,minorEleventh,majorEleventh,thirteenthSuspendedFourth,thirteenthDiminishedFifthMinorNinth,thirteenthMinorNinth,thirteenthAugmentedNinth,thirteenthAugmentedEleventh,minorThirteenth,majorThirteenth,
         };
     }
 }

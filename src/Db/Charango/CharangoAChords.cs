@@ -46,11 +46,7 @@ public class CharangoAChords : NoteDb
         [1, 52, 0, 0, 41, -1]
     ];
 
-    /// <summary>
-    /// Named majorSixth here, while other classes may use a different name. What matters is that it
-    /// stays in slot 5 of DbDatabase, right after fifth.
-    /// </summary>
-    private readonly int[][] majorSixth = [
+    private readonly int[][] sixth = [
         [1, 23, 0, 0, 11, 22],
         [1, 21, 43, 21, 42, 21],
         [4, 0, 11, 22, 34, 33]
@@ -457,7 +453,7 @@ public class CharangoAChords : NoteDb
                 seventh ,
                 minorSeventh ,
                 fifth,
-                majorSixth ,
+                sixth ,
                 minorSixth,
                 majorSeventh ,
                 diminished ,

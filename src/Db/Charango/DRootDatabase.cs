@@ -13,7 +13,7 @@ public class DRootDatabase : NoteDb
     // ##########################################################################################
     // Data
 
-    private int[][] mDatabase60 =
+    private int[][] major =
         [
             [1, 24, 0, 23, 22, 21,],
             [1, 54, 53, 21, 21, 21,],
@@ -23,189 +23,189 @@ public class DRootDatabase : NoteDb
     /// Rows within one table follow no sort order. They are served in the order they are written,
     /// so reordering rows changes the order in which the shapes come out.
     /// </summary>
-    private int[][] mDatabase60a =
+    private int[][] minor =
         [
             [1, 12, 0, 11, 23, -1,],
             [1, 54, 0, 11, 22, -1,],
             [1, 51, 51, 51, 51, 0,],
             [1, 12, 0, 11, 24, 23,],
         ];
-    private int[][] mDatabase60b =
+    private int[][] seventh =
         [
             [1, 21, 32, 21, 21, 21,],
             [1, 54, 53, 21, 0, 0,],
             [5, 11, 11, 11, 22, 11,],
             [1, 23, 0, 22, 0, 21,],
         ];
-    private int[][] mDatabase60c =
+    private int[][] minorSeventh =
         [
             [1, 51, 51, 51, 51, 51,],
             [5, 43, 11, 11, 11, 11,],
             [8, 11, 11, 33, 22, -1,],
         ];
-    private int[][] mDatabase60d =
+    private int[][] fifth =
         [
             [1, 54, 0, 53, 21, -1,],
             [1, 54, 54, 54, 21, 21,],
             [5, 11, 11, 11, 54, -1,],
         ];
-    private int[][] mDatabase60e =
+    private int[][] sixth =
         [
             [1, 21, 21, 21, 21, 21,],
             [1, 53, 21, 21, 21, 21,],
             [5, 11, 11, 33, 22, -1,],
         ];
-    private int[][] mDatabase60f =
+    private int[][] minorSixth =
         [
             [5, 32, 11, 11, 11, -1,],
             [5, 11, 11, 32, 11, -1,],
             [7, 11, 22, 44, 33, -1,],
         ];
-    private int[][] mDatabase60g =
+    private int[][] majorSeventh =
         [
             [1, 21, 42, 21, 21, 21,],
             [1, 53, 42, 21, 21, -1,],
             [9, 11, 11, 22, 11, -1,],
         ];
-    private int[][] mDatabase60h =
+    private int[][] diminished =
         [
             [1, 11, 54, 11, 22, 11,],
             [1, 11, 54, 11, 53, 11,],
             [1, 42, 54, 41, 53, -1,],
         ];
-    private int[][] mDatabase60i =
+    private int[][] diminishedSeventh =
         [
             [1, 11, 23, 11, 22, 11,],
             [1, 44, 23, 11, 22, -1,],
             [4, 44, 23, 11, 22, -1,],
         ];
-    private int[][] mDatabase60j =
+    private int[][] majorDiminishedFifth =
         [
             [1, 21, 53, 42, 21, -1,],
             [4, 11, 22, 11, 33, -1,],
             [8, 34, 22, 33, 11, -1,],
         ];
-    private int[][] mDatabase60k =
+    private int[][] augmented =
         [
             [1, 24, 11, 23, 22, -1,],
             [5, 24, 11, 23, 22, -1,],
             [9, 24, 11, 23, 22, -1,],
         ];
-    private int[][] mDatabase60l =
+    private int[][] suspendedSecond =
         [
             [1, 0, 0, 0, 22, 21,],
             [1, 54, 0, 0, 21, -1,],
             [1, 53, 52, 0, 41, -1,],
         ];
-    private int[][] mDatabase60m =
+    private int[][] suspendedFourth =
         [
             [1, 33, 0, 32, 21, 0,],
             [1, 54, 0, 32, 21, -1,],
             [5, 11, 11, 11, 32, -1,],
         ];
-    private int[][] mDatabase60n =
+    private int[][] seventhSuspendedFourth =
         [
             [1, 32, 32, 32, 21, 21,],
             [1, 31, 53, 52, 0, 0,],
             [1, 51, 51, 51, 0, 0,],
         ];
-    private int[][] mDatabase60o =
+    private int[][] minorSeventhDiminishedFifth =
         [
             [1, 11, 33, 11, 22, 11,],
             [1, 44, 33, 11, 22, -1,],
             [8, 32, 11, 11, 11, -1,],
         ];
-    private int[][] mDatabase60p =
+    private int[][] majorAddedNinth =
         [
             [1, 23, 0, 0, 22, 21,],
             [1, 0, 0, 23, 22, 21,],
             [5, 0, 12, 11, 23, -1,],
         ];
-    private int[][] mDatabase60q =
+    private int[][] minorAddedNinth =
         [
             [1, 0, 0, 11, 23, 22,],
             [1, 0, 53, 52, 51, -1,],
             [5, 0, 0, 0, 11, 32,],
         ];
-    private int[][] mDatabase60r =
+    private int[][] majorSixthAddedNinth =
         [
             [1, 24, 23, 0, 22, 21,],
             [1, 0, 24, 23, 22, 21,],
             [6, 0, 0, 23, 11, 22,],
         ];
-    private int[][] mDatabase60s =
+    private int[][] minorSixthAddedNinth =
         [
             [1, 11, 24, 0, 23, 22,],
             [1, 0, 24, 11, 23, 22,],
             [1, 0, 54, 53, 52, 41,],
         ];
-    private int[][] mDatabase60t =
+    private int[][] seventhDiminishedFifth =
         [
             [1, 43, 32, 21, 21, -1,],
             [1, 21, 32, 43, 21, -1,],
             [8, 11, 22, 33, 11, -1,],
         ];
-    private int[][] mDatabase60u =
+    private int[][] seventhAugmentedFifth =
         [
             [1, 21, 33, 21, 21, 32,],
             [2, 11, 42, 53, 0, -1,],
             [5, 44, 11, 23, 22, -1,],
         ];
-    private int[][] mDatabase60v =
+    private int[][] seventhMinorNinth =
         [
             [1, 54, 54, 21, 32, 53,],
             [6, 54, 0, 33, 11, 32,],
             [10, 23, 0, 11, 0, 22,],
         ];
-    private int[][] mDatabase60w =
+    private int[][] seventhAugmentedNinth =
         [
             [1, 23, 0, 11, 0, 22,],
             [1, 11, 34, 23, 0, 22,],
             [5, 44, 44, 11, 22, 33,],
         ];
-    private int[][] mDatabase60x =
+    private int[][] minorMajorSeventh =
         [
             [1, 11, 54, 11, 11, 22,],
             [5, 11, 11, 11, 11, 22,],
             [8, 23, 11, 34, 22, -1,],
         ];
-    private int[][] mDatabase60y =
+    private int[][] majorSeventhDiminishedFifth =
         [
             [1, 21, 43, 42, 21, -1,],
             [4, 11, 11, 11, 32, 43,],
             [8, 34, 23, 22, 11, -1,],
         ];
-    private int[][] mDatabase60z =
+    private int[][] majorSeventhAugmentedFifth =
         [
             [1, 21, 43, 21, 21, 32,],
             [6, 11, 43, 54, 11, 11,],
             [9, 11, 11, 23, 22, -1,],
         ];
-    private int[][] mDatabase61a =
+    private int[][] ninth =
         [
             [1, 0, 0, 22, 0, 21,],
             [1, 23, 34, 0, 22, 21,],
             [1, 0, 32, 21, 21, 21,],
         ];
-    private int[][] mDatabase61b =
+    private int[][] minorNinth =
         [
             [1, 0, 34, 11, 23, 22,],
             [1, 0, 0, 11, 22, 54,],
             [1, 0, 51, 51, 51, 51,],
         ];
-    private int[][] mDatabase61c =
+    private int[][] majorNinth =
         [
             [1, 0, 0, 23, 11, 22,],
             [1, 0, 43, 21, 21, 21,],
             [4, 0, 11, 22, 33, 44,],
         ];
-    private int[][] mDatabase61d =
+    private int[][] eleventh =
         [
             [1, 0, 52, 51, 0, 0,],
             [1, 34, 33, 0, 22, 21,],
             [1, 0, 34, 33, 22, 21,],
         ];
-    private int[][] mDatabase61e =
+    private int[][] thirteenth =
         [
             [1, 23, 22, 0, 0, 21,],
             [1, 0, 23, 22, 0, 21,],
@@ -215,203 +215,202 @@ public class DRootDatabase : NoteDb
     /// From here on, each table holds a single row. Consumers iterating a table must still treat it
     /// as an array of rows, not as one flat row.
     /// </summary>
-    private int[][] mDatabase61f =
+    private int[][] slashC =
         [
             [5, 11, 11, 11, 22, 11,]
         ];
-    private int[][] mDatabase61g =
+    private int[][] slashDb =
         [
             [5, 11, 11, 11, 23, 22,]
         ];
     /// <summary>
-    /// 61h, 61i, 61j and 61k differ only in their fifth entry (21, 32, 42, 52). Check which field
-    /// holds which variant before editing, because the names alone do not show it.
+    /// slashD, slashEb, slashE and slashF differ only in their fifth entry (21, 32, 42, 52).
     /// </summary>
-    private int[][] mDatabase61h =
+    private int[][] slashD =
         [
             [1, 21, 54, 53, 21, -1,],
         ];
-    private int[][] mDatabase61i =
+    private int[][] slashEb =
         [
             [1, 21, 54, 53, 32, -1,],
         ];
-    private int[][] mDatabase61j =
+    private int[][] slashE =
         [
             [1, 21, 54, 53, 42, -1,],
         ];
-    private int[][] mDatabase61k =
+    private int[][] slashF =
         [
             [1, 21, 54, 53, 52, -1,],
         ];
-    private int[][] mDatabase61l =
+    private int[][] slashFSharp =
         [
             [2, 11, 43, 42, 54, -1,],
         ];
-    private int[][] mDatabase61m =
+    private int[][] slashG =
         [
             [1, 21, 54, 53, 21, 0,],
         ];
-    private int[][] mDatabase61n =
+    private int[][] slashAb =
         [
             [1, 24, 0, 23, 22, 11,],
         ];
     /// <summary>
-    /// 61o holds the same row as the first row of mDatabase60. Both copies are listed in
+    /// slashA holds the same row as the first row of major. Both copies are listed in
     /// DbDatabase, so a change to one does not carry over to the other.
     /// </summary>
-    private int[][] mDatabase61o =
+    private int[][] slashA =
         [
             [1, 24, 0, 23, 22, 21,],
         ];
-    private int[][] mDatabase61p =
+    private int[][] slashBb =
         [
             [1, 21, 54, 53, 21, 32,]
         ];
-    private int[][] mDatabase61q =
+    private int[][] slashB =
         [
             [1, 21, 54, 53, 21, 42,]
         ];
-    private int[][] mDatabase61r =
+    private int[][] fourth =
         [
             [1, 33, 54, 32, 21, 0,]
         ];
-    private int[][] mDatabase61s =
+    private int[][] majorAddedEleventh =
         [
             [1, 23, 0, 22, 21, 0,]
         ];
-    private int[][] mDatabase61t =
+    private int[][] suspendedFourthAddedNinth =
         [
             [1, 0, 0, 0, 21, 0,]
         ];
-    private int[][] mDatabase61u =
+    private int[][] minorDiminishedSixth =
         [
             [5, 22, 11, 11, 11, -1,],
         ];
-    private int[][] mDatabase61v =
+    private int[][] seventhSuspendedSecond =
         [
             [1, 0, 33, 0, 22, 21,],
         ];
-    private int[][] mDatabase61w =
+    private int[][] seventhDiminishedFifthMinorNinth =
         [
             [8, 11, 22, 33, 11, 11,],
         ];
-    private int[][] mDatabase61x =
+    private int[][] seventhDiminishedFifthAugmentedNinth =
         [
             [1, 11, 53, 42, 0, -1,],
         ];
-    private int[][] mDatabase61y =
+    private int[][] seventhAugmentedFifthMinorNinth =
         [
             [6, 33, 11, 11, 11, 22,],
         ];
-    private int[][] mDatabase61z =
+    private int[][] seventhAugmentedFifthAugmentedNinth =
         [
             [1, 11, 11, 22, 0, -1,],
         ];
-    private int[][] mDatabase62a =
+    private int[][] seventhAddedEleventh =
         [
             [1, 33, 32, 21, 21, 21,],
         ];
-    private int[][] mDatabase62b =
+    private int[][] seventhAddedThirteenth =
         [
             [5, 33, 11, 11, 22, 11,],
         ];
-    private int[][] mDatabase62c =
+    private int[][] seventhAugmentedEleventh =
         [
             [1, 43, 32, 21, 21, 21,],
         ];
-    private int[][] mDatabase62d =
+    private int[][] minorSeventhDiminishedFifthMinorNinth =
         [
             [8, 33, 11, 11, 11, 11,],
         ];
-    private int[][] mDatabase62e =
+    private int[][] minorSeventhDiminishedNinth =
         [
             [5, 11, 22, 44, 11, 33,],
         ];
-    private int[][] mDatabase62f =
+    private int[][] minorSeventhAddedEleventh =
         [
             [1, 11, 54, 53, 0, 0,],
         ];
-    private int[][] mDatabase62g =
+    private int[][] majorSeventhAugmentedEleventh =
         [
             [4, 11, 11, 22, 33, 44,],
         ];
-    private int[][] mDatabase62h =
+    private int[][] ninthSuspendedFourth =
         [
             [1, 0, 34, 33, 22, 21,],
         ];
-    private int[][] mDatabase62i =
+    private int[][] ninthDiminishedFifth =
         [
             [1, 0, 34, 23, 22, 11,],
         ];
-    private int[][] mDatabase62j =
+    private int[][] ninthAugmentedFifth =
         [
             [1, 0, 54, 21, 0, 32,],
         ];
-    private int[][] mDatabase62k =
+    private int[][] ninthAugmentedEleventh =
         [
             [4, 11, 0, 0, 33, 22,],
         ];
-    private int[][] mDatabase62l =
+    private int[][] minorNinthDiminishedFifth =
         [
             [1, 0, 54, 41, 53, 52,],
         ];
-    private int[][] mDatabase62m =
+    private int[][] minorMajorNinth =
         [
             [1, 0, 44, 11, 23, 22,],
         ];
-    private int[][] mDatabase62n =
+    private int[][] majorNinthDiminishedFifth =
         [
             [1, 0, 44, 23, 22, 11,],
         ];
-    private int[][] mDatabase62o =
+    private int[][] majorNinthAugmentedFifth =
         [
             [1, 0, 43, 21, 21, 32,],
         ];
-    private int[][] mDatabase62p =
+    private int[][] majorNinthAugmentedEleventh =
         [
             [4, 11, 0, 0, 33, 32,],
         ];
-    private int[][] mDatabase62q =
+    private int[][] majorNinthAddedSixth =
         [
             [1, 0, 43, 21, 21, 42,],
         ];
-    private int[][] mDatabase62r =
+    private int[][] eleventhDiminishedNinth =
         [
             [1, 34, 33, 21, 32, 21,],
         ];
-    private int[][] mDatabase62s =
+    private int[][] minorEleventh =
         [
             [1, 0, 0, 11, 0, 0,],
         ];
-    private int[][] mDatabase62t =
+    private int[][] majorEleventh =
         [
             [3, 11, 0, 0, 43, 42,],
         ];
-    private int[][] mDatabase62u =
+    private int[][] thirteenthSuspendedFourth =
         [
             [5, 32, 11, 0, 0, 0,],
         ];
-    private int[][] mDatabase62v =
+    private int[][] thirteenthDiminishedFifthMinorNinth =
         [
             [1, 21, 21, 43, 32, 54,],
         ];
-    private int[][] mDatabase62w =
+    private int[][] thirteenthMinorNinth =
         [
             [5, 34, 23, 11, 22, 11,],
         ];
-    private int[][] mDatabase62x =
+    private int[][] thirteenthAugmentedNinth =
         [
             [1, 24, 23, 11, 0, 22,],
         ];
-    private int[][] mDatabase62y =
+    private int[][] thirteenthAugmentedEleventh =
         [
             [1, 43, 0, 0, 0, 42,],
         ];
-    private int[][] mDatabase62z =
+    private int[][] minorThirteenth =
         [
             [5, 33, 11, 11, 11, 11,],
         ];
-    private int[][] mDatabase63a =
+    private int[][] majorThirteenth =
         [
             [7, 11, 11, 33, 32, 11,],
         ];
@@ -424,92 +423,92 @@ public class DRootDatabase : NoteDb
 
     /// <summary>
     /// The position of each table in this list is the only ordering the base sees. The list runs in
-    /// field-name order, 60 to 60z, then 61a to 61z, 62a to 62z, and finally 63a, for 80 entries.
+    /// the order of ChordType.TypeNamesOldOrder, for 80 entries.
     /// Inserting or removing a field here shifts the index of every table after it. The expression
     /// body builds a new outer array on every read, but the inner row arrays are the same mutable
     /// field instances each time. Writing into a returned row therefore changes the stored data for
     /// every later read.
     /// </summary>
     public override int[][][] DbDatabase => [
-            mDatabase60,
-            mDatabase60a,
-            mDatabase60b,
-            mDatabase60c,
-            mDatabase60d,
-            mDatabase60e,
-            mDatabase60f,
-            mDatabase60g,
-            mDatabase60h,
-            mDatabase60i,
-            mDatabase60j,
-            mDatabase60k,
-            mDatabase60l,
-            mDatabase60m,
-            mDatabase60n,
-            mDatabase60o,
-            mDatabase60p,
-            mDatabase60q,
-            mDatabase60r,
-            mDatabase60s,
-            mDatabase60t,
-            mDatabase60u,
-            mDatabase60v,
-            mDatabase60w,
-            mDatabase60x,
-            mDatabase60y,
-            mDatabase60z,
-            mDatabase61a,
-            mDatabase61b,
-            mDatabase61c,
-            mDatabase61d,
-            mDatabase61e,
-            mDatabase61f,
-            mDatabase61g,
-            mDatabase61h,
-            mDatabase61i,
-            mDatabase61j,
-            mDatabase61k,
-            mDatabase61l,
-            mDatabase61m,
-            mDatabase61n,
-            mDatabase61o,
-            mDatabase61p,
-            mDatabase61q,
-            mDatabase61r,
-            mDatabase61s,
-            mDatabase61t,
-            mDatabase61u,
-            mDatabase61v,
-            mDatabase61w,
-            mDatabase61x,
-            mDatabase61y,
-            mDatabase61z,
-            mDatabase62a,
-            mDatabase62b,
-            mDatabase62c,
-            mDatabase62d,
-            mDatabase62e,
-            mDatabase62f,
-            mDatabase62g,
-            mDatabase62h,
-            mDatabase62i,
-            mDatabase62j,
-            mDatabase62k,
-            mDatabase62l,
-            mDatabase62m,
-            mDatabase62n,
-            mDatabase62o,
-            mDatabase62p,
-            mDatabase62q,
-            mDatabase62r,
-            mDatabase62s,
-            mDatabase62t,
-            mDatabase62u,
-            mDatabase62v,
-            mDatabase62w,
-            mDatabase62x,
-            mDatabase62y,
-            mDatabase62z,
-            mDatabase63a,
+            major,
+            minor,
+            seventh,
+            minorSeventh,
+            fifth,
+            sixth,
+            minorSixth,
+            majorSeventh,
+            diminished,
+            diminishedSeventh,
+            majorDiminishedFifth,
+            augmented,
+            suspendedSecond,
+            suspendedFourth,
+            seventhSuspendedFourth,
+            minorSeventhDiminishedFifth,
+            majorAddedNinth,
+            minorAddedNinth,
+            majorSixthAddedNinth,
+            minorSixthAddedNinth,
+            seventhDiminishedFifth,
+            seventhAugmentedFifth,
+            seventhMinorNinth,
+            seventhAugmentedNinth,
+            minorMajorSeventh,
+            majorSeventhDiminishedFifth,
+            majorSeventhAugmentedFifth,
+            ninth,
+            minorNinth,
+            majorNinth,
+            eleventh,
+            thirteenth,
+            slashC,
+            slashDb,
+            slashD,
+            slashEb,
+            slashE,
+            slashF,
+            slashFSharp,
+            slashG,
+            slashAb,
+            slashA,
+            slashBb,
+            slashB,
+            fourth,
+            majorAddedEleventh,
+            suspendedFourthAddedNinth,
+            minorDiminishedSixth,
+            seventhSuspendedSecond,
+            seventhDiminishedFifthMinorNinth,
+            seventhDiminishedFifthAugmentedNinth,
+            seventhAugmentedFifthMinorNinth,
+            seventhAugmentedFifthAugmentedNinth,
+            seventhAddedEleventh,
+            seventhAddedThirteenth,
+            seventhAugmentedEleventh,
+            minorSeventhDiminishedFifthMinorNinth,
+            minorSeventhDiminishedNinth,
+            minorSeventhAddedEleventh,
+            majorSeventhAugmentedEleventh,
+            ninthSuspendedFourth,
+            ninthDiminishedFifth,
+            ninthAugmentedFifth,
+            ninthAugmentedEleventh,
+            minorNinthDiminishedFifth,
+            minorMajorNinth,
+            majorNinthDiminishedFifth,
+            majorNinthAugmentedFifth,
+            majorNinthAugmentedEleventh,
+            majorNinthAddedSixth,
+            eleventhDiminishedNinth,
+            minorEleventh,
+            majorEleventh,
+            thirteenthSuspendedFourth,
+            thirteenthDiminishedFifthMinorNinth,
+            thirteenthMinorNinth,
+            thirteenthAugmentedNinth,
+            thirteenthAugmentedEleventh,
+            minorThirteenth,
+            majorThirteenth,
         ];
 }

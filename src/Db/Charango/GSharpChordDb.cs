@@ -39,169 +39,169 @@ namespace CharangoMasterMAUI.Db.Charango {
             [4, 44, 33, 11, 32, -1],
         ];
 
-        private int[][] mDatabase120d = [
+        private int[][] fifth = [
             [3, 23, 44, 22, 11, -1],
             [4, 11, 33, 11, 54, -1],
             [8, 43, 43, 43, 11, -1],
         ];
 
-        private int[][] mDatabase120e = [
+        private int[][] sixth = [
             [1, 11, 33, 11, 32, 11],
             [1, 44, 33, 11, 32, -1],
             [8, 11, 11, 11, 11, 11],
         ];
 
-        private int[][] mDatabase120f = [
+        private int[][] minorSixth = [
             [1, 11, 22, 11, 33, 11],
             [1, 11, 22, 44, 33, -1],
             [4, 11, 33, 11, 22, 11],
         ];
 
-        private int[][] mDatabase120g = [
+        private int[][] majorSeventh = [
             [1, 31, 31, 42, 31, 0],
             [3, 11, 44, 22, -1, -1],
             [8, 11, 32, 11, 11, 11],
         ];
 
-        private int[][] mDatabase120h = [
+        private int[][] diminished = [
             [1, 43, 21, 42, 21, -1],
             [4, 11, 22, 43, 54, -1],
             [5, 33, 11, 32, 44, -1],
         ];
 
-        private int[][] mDatabase120i = [
+        private int[][] diminishedSeventh = [
             [1, 11, 23, 11, 22, 11],
             [1, 44, 23, 11, 22, -1],
             [1, 41, 53, 41, 52, 41],
         ];
 
-        private int[][] mDatabase120j = [
+        private int[][] majorDiminishedFifth = [
             [1, 44, 32, 43, 21, -1],
             [1, 42, 53, 41, 0, -1],
             [5, 44, 11, 43, 42, -1],
         ];
 
-        private int[][] mDatabase120k = [
+        private int[][] augmented = [
             [1, 0, 33, 0, 0, 11],
             [1, 0, 31, 42, 0, -1],
             [1, 44, 31, 43, 42, -1],
         ];
 
-        private int[][] mDatabase120l = [
+        private int[][] suspendedSecond = [
             [1, 44, 11, 43, 32, -1],
             [3, 44, 44, 22, 11, -1],
             [6, 11, 11, 11, 32, -1],
         ];
 
-        private int[][] mDatabase120m = [
+        private int[][] suspendedFourth = [
             [1, 44, 43, 42, 31, -1],
             [6, 44, 11, 43, 32, -1],
             [8, 44, 44, 22, 11, -1],
         ];
 
-        private int[][] mDatabase120n = [
+        private int[][] seventhSuspendedFourth = [
             [1, 44, 43, 21, 32, -1],
             [1, 21, 44, 43, 32, -1],
             [8, 23, 23, 23, 12, 12],
         ];
 
-        private int[][] mDatabase120o = [
+        private int[][] minorSeventhDiminishedFifth = [
             [1, 21, 21, 42, 21, -1],
             [4, 11, 22, 11, 33, 11],
             [7, 44, 33, 11, 22, -1],
         ];
 
-        private int[][] mDatabase120p = [
+        private int[][] majorAddedNinth = [
             [1, 43, 31, 42, 31, 31],
             [3, 44, 11, 22, 11, 11],
             [4, 11, 33, 32, 0, -1],
         ];
 
-        private int[][] mDatabase120q = [
+        private int[][] minorAddedNinth = [
             [2, 54, 11, 33, 22, -1],
             [3, 44, 44, 23, 11, 22],
             [6, 11, 11, 22, 33, -1],
         ];
 
-        private int[][] mDatabase120r = [
+        private int[][] majorSixthAddedNinth = [
             [1, 14, 13, 12, 0, 11],
             [3, 44, 11, 22, 33, -1],
             [4, 34, 34, 11, 23, 22],
         ];
 
-        private int[][] mDatabase120s = [
+        private int[][] minorSixthAddedNinth = [
             [1, 11, 11, 44, 32, 43],
             [2, 54, 11, 32, 43, -1],
             [4, 34, 33, 11, 22, 11],
         ];
 
-        private int[][] mDatabase120t = [
+        private int[][] seventhDiminishedFifth = [
             [1, 21, 32, 43, 21, -1],
             [1, 21, 53, 42, 0, -1],
             [8, 33, 22, 11, 11, -1],
         ];
 
-        private int[][] mDatabase120u = [
+        private int[][] seventhAugmentedFifth = [
             [1, 0, 33, 22, 0, 11],
             [1, 21, 32, 44, 43, -1],
             [4, 0, 44, 11, 33, 22],
         ];
 
-        private int[][] mDatabase120v = [
+        private int[][] seventhMinorNinth = [
             [1, 23, 0, 22, 0, 11],
             [1, 44, 33, 21, 32, 21],
             [1, 21, 33, 44, 32, 21],
         ];
 
-        private int[][] mDatabase120w = [
+        private int[][] seventhAugmentedNinth = [
             [1, 21, 21, 43, 32, 54],
             [6, 22, 11, 33, 11, -1],
             [7, 11, 34, 23, 22, -1],
         ];
 
-        private int[][] mDatabase120x = [
+        private int[][] minorMajorSeventh = [
             [1, 33, 21, 44, 32, 0],
             [1, 44, 21, 43, 32, 0],
             [4, 11, 32, 11, 43, 11],
         ];
 
-        private int[][] mDatabase120y = [
+        private int[][] majorSeventhDiminishedFifth = [
             [1, 33, 32, 44, 21, 0],
             [1, 31, 53, 42, 0, 0],
             [1, 42, 53, 41, 0, 0],
         ];
 
-        private int[][] mDatabase120z = [
+        private int[][] majorSeventhAugmentedFifth = [
             [1, 34, 33, 0, 0, 11],
             [1, 31, 31, 43, 42, 0],
             [1, 0, 31, 42, 0, 0],
         ];
 
-        private int[][] mDatabase121a = [
+        private int[][] ninth = [
             [1, 44, 11, 22, 0, -1],
             [3, 44, 11, 22, 43, -1],
             [6, 11, 11, 32, 11, -1],
         ];
 
-        private int[][] mDatabase121b = [
+        private int[][] minorNinth = [
             [1, 44, 21, 21, 33, 32],
             [6, 11, 11, 22, 11, 33],
             [6, 11, 44, 22, 33, -1],
         ];
 
-        private int[][] mDatabase121c = [
+        private int[][] majorNinth = [
             [1, 31, 31, 42, 31, 31],
             [3, 44, 11, 22, 11, 0],
             [4, 33, 32, 11, 0, 0],
         ];
 
-        private int[][] mDatabase121d = [
+        private int[][] eleventh = [
             [1, 44, 44, 21, 0, 32],
             [1, 44, 44, 21, 33, 32],
             [6, 11, 11, 32, 11, 11],
         ];
 
-        private int[][] mDatabase121e = [
+        private int[][] thirteenth = [
             [1, 13, 12, 24, 0, 11],
             [1, 11, 34, 22, 33, 11],
             [1, 11, 11, 22, 33, 54],
@@ -211,11 +211,11 @@ namespace CharangoMasterMAUI.Db.Charango {
         /// From here on, most chord types have a single fingering. A table may hold from zero up to
         /// four rows, so code that reads these tables must not assume a fixed row count.
         /// </summary>
-        private int[][] mDatabase121f = [
+        private int[][] slashC = [
             [4, 53, 32, 11, 0, -1],
         ];
 
-        private int[][] mDatabase121g = [
+        private int[][] slashDb = [
             [4, 11, 33, 11, 0, 32],
         ];
 
@@ -223,190 +223,190 @@ namespace CharangoMasterMAUI.Db.Charango {
         /// The code for the first string can be -1, as here. So the -1 value is not limited to the
         /// last string.
         /// </summary>
-        private int[][] mDatabase121h = [
+        private int[][] slashD = [
             [6, -1, 11, 34, 33, 22],
         ];
 
-        private int[][] mDatabase121i = [
+        private int[][] slashEb = [
             [8, 11, 43, 11, 11, 11],
         ];
 
-        private int[][] mDatabase121j = [
+        private int[][] slashE = [
             [4, 53, 32, 11, 11, -1],
         ];
 
-        private int[][] mDatabase121k = [
+        private int[][] slashF = [
             [4, 54, 33, 11, 22, -1],
         ];
 
-        private int[][] mDatabase121l = [
+        private int[][] slashFSharp = [
             [4, 54, 33, 11, 32, -1],
         ];
 
-        private int[][] mDatabase121m = [
+        private int[][] slashG = [
             [1, 44, 32, 43, 31, 0],
         ];
 
         /// <summary>
         /// 64 is the only code here whose first digit is above 5. It is kept as written.
         /// </summary>
-        private int[][] mDatabase121n = [
+        private int[][] slashAb = [
             [1, -1, 64, 43, 0, 11],
         ];
 
-        private int[][] mDatabase121o = [
+        private int[][] slashA = [
             [2, 0, 54, 32, 0, 11],
         ];
 
-        private int[][] mDatabase121p = [
+        private int[][] slashBb = [
             [1, 43, 31, 42, 31, 31],
         ];
 
-        private int[][] mDatabase121q = [
+        private int[][] slashB = [
             [1, 44, 31, 43, 31, 42],
         ];
 
-        private int[][] mDatabase121r = [
+        private int[][] fourth = [
             [4, 11, 11, 11, 53, 32],
         ];
 
-        private int[][] mDatabase121s = [
+        private int[][] majorAddedEleventh = [
             [6, 33, 11, 44, 32, -1],
         ];
 
-        private int[][] mDatabase121t = [
+        private int[][] suspendedFourthAddedNinth = [
             [6, 11, 11, 11, 32, 11],
         ];
 
-        private int[][] mDatabase121u = [
+        private int[][] minorDiminishedSixth = [
             [1, 0, 21, 44, 32, 43],
         ];
 
-        private int[][] mDatabase121v = [
+        private int[][] seventhSuspendedSecond = [
             [1, 44, 11, 22, 33, -1],
         ];
 
-        private int[][] mDatabase121w = [
+        private int[][] seventhDiminishedFifthMinorNinth = [
             [1, 54, 54, 22, 0, 11],
         ];
 
-        private int[][] mDatabase121x = [
+        private int[][] seventhDiminishedFifthAugmentedNinth = [
             [4, 44, 22, 11, 33, -1],
         ];
 
-        private int[][] mDatabase121y = [
+        private int[][] seventhAugmentedFifthMinorNinth = [
             [1, 23, 0, 0, 0, 11],
         ];
 
-        private int[][] mDatabase121z = [
+        private int[][] seventhAugmentedFifthAugmentedNinth = [
             [4, 44, 44, 11, 33, 22],
         ];
 
-        private int[][] mDatabase122a = [
+        private int[][] seventhAddedEleventh = [
             [8, 23, 22, 11, 11, 11],
         ];
 
-        private int[][] mDatabase122b = [
+        private int[][] seventhAddedThirteenth = [
             [1, 11, 34, 22, 33, 11],
         ];
 
-        private int[][] mDatabase122c = [
+        private int[][] seventhAugmentedEleventh = [
             [8, 33, 22, 11, 11, 11],
         ];
 
-        private int[][] mDatabase122d = [
+        private int[][] minorSeventhDiminishedFifthMinorNinth = [
             [1, 21, 21, 42, 21, 21],
         ];
 
-        private int[][] mDatabase122e = [
+        private int[][] minorSeventhDiminishedNinth = [
             [1, 21, 21, 43, 32, 21],
         ];
 
-        private int[][] mDatabase122f = [
+        private int[][] minorSeventhAddedEleventh = [
             [1, 44, 44, 21, 32, 43],
         ];
 
-        private int[][] mDatabase122g = [
+        private int[][] majorSeventhAugmentedEleventh = [
             [3, 11, 11, 22, 11, 54],
         ];
 
-        private int[][] mDatabase122h = [
+        private int[][] ninthSuspendedFourth = [
             [4, 34, 34, 11, 33, 32],
         ];
 
-        private int[][] mDatabase122i = [
+        private int[][] ninthDiminishedFifth = [
             [1, 21, 54, 43, 0, 32],
         ];
 
-        private int[][] mDatabase122j = [
+        private int[][] ninthAugmentedFifth = [
             [1, 23, 12, 0, 0, 11],
         ];
 
-        private int[][] mDatabase122k = [
+        private int[][] ninthAugmentedEleventh = [
             [6, 11, 11, 33, 11, 22],
         ];
 
-        private int[][] mDatabase122l = [
+        private int[][] minorNinthDiminishedFifth = [
             [4, 34, 22, 11, 33, 11],
         ];
 
-        private int[][] mDatabase122m = [
+        private int[][] minorMajorNinth = [
             [6, 11, 11, 22, 33, 0],
         ];
 
-        private int[][] mDatabase122n = [
+        private int[][] majorNinthDiminishedFifth = [
             [4, 33, 22, 11, 0, 0],
         ];
 
-        private int[][] mDatabase122o = [
+        private int[][] majorNinthAugmentedFifth = [
             [4, 33, 44, 11, 0, 0],
         ];
 
-        private int[][] mDatabase122p = [
+        private int[][] majorNinthAugmentedEleventh = [
             [4, 33, 22, 11, 0, 0],
         ];
 
-        private int[][] mDatabase122q = [
+        private int[][] majorNinthAddedSixth = [
             [1, 11, 11, 43, 0, 0],
         ];
 
-        private int[][] mDatabase122r = [
+        private int[][] eleventhDiminishedNinth = [
             [1, 44, 44, 22, 0, 21],
         ];
 
-        private int[][] mDatabase122s = [
+        private int[][] minorEleventh = [
             [6, 11, 11, 22, 11, 11],
         ];
 
-        private int[][] mDatabase122t = [
+        private int[][] majorEleventh = [
             [4, 32, 11, 11, 0, 0],
         ];
 
-        private int[][] mDatabase122u = [
+        private int[][] thirteenthSuspendedFourth = [
             [1, 11, 11, 22, 11, 11],
         ];
 
-        private int[][] mDatabase122v = [
+        private int[][] thirteenthDiminishedFifthMinorNinth = [
             [1, 11, 33, 54, 22, 11],
         ];
 
-        private int[][] mDatabase122w = [
+        private int[][] thirteenthMinorNinth = [
             [1, 12, 0, 23, 0, 11],
         ];
 
-        private int[][] mDatabase122x = [
+        private int[][] thirteenthAugmentedNinth = [
             [1, 12, 24, 23, 0, 11],
         ];
 
-        private int[][] mDatabase122y = [
+        private int[][] thirteenthAugmentedEleventh = [
             [1, 11, 11, 23, 22, 11],
         ];
 
-        private int[][] mDatabase122z = [
+        private int[][] minorThirteenth = [
             [1, 11, 11, 22, 33, 44],
         ];
 
-        private int[][] mDatabase123a = [
+        private int[][] majorThirteenth = [
             [1, 11, 11, 33, 32, 11],
         ];
 
@@ -420,17 +420,17 @@ namespace CharangoMasterMAUI.Db.Charango {
 
         /// <summary>
         /// The position in this list is what ties a table to a chord type. The first four are
-        /// major, minor, seventh and minor seventh, and the rest follow in name order. BChordDb
-        /// returns the same count of 80 in the same order. Inserting, removing or reordering an
-        /// entry shifts every later chord type to the wrong table, so any change must be made at
-        /// the same position in every root's class.
+        /// major, minor, seventh and minor seventh, and the rest follow in the order of
+        /// ChordType.TypeNamesOldOrder. BChordDb returns the same count of 80 in the same order.
+        /// Inserting, removing or reordering an entry shifts every later chord type to the wrong
+        /// table, so any change must be made at the same position in every root's class.
         /// </summary>
         public override int[][][] DbDatabase {
             get {
                 // This builds a new outer array on each read, but it holds the same inner arrays
                 // as the fields. A caller that writes into a row changes the table for every later
                 // read, because these fields are not readonly.
-                return [major, minor, seventh, minorSeventh, mDatabase120d, mDatabase120e, mDatabase120f, mDatabase120g, mDatabase120h, mDatabase120i, mDatabase120j, mDatabase120k, mDatabase120l, mDatabase120m, mDatabase120n, mDatabase120o, mDatabase120p, mDatabase120q, mDatabase120r, mDatabase120s, mDatabase120t, mDatabase120u, mDatabase120v, mDatabase120w, mDatabase120x, mDatabase120y, mDatabase120z, mDatabase121a, mDatabase121b, mDatabase121c, mDatabase121d, mDatabase121e, mDatabase121f, mDatabase121g, mDatabase121h, mDatabase121i, mDatabase121j, mDatabase121k, mDatabase121l, mDatabase121m, mDatabase121n, mDatabase121o, mDatabase121p, mDatabase121q, mDatabase121r, mDatabase121s, mDatabase121t, mDatabase121u, mDatabase121v, mDatabase121w, mDatabase121x, mDatabase121y, mDatabase121z, mDatabase122a, mDatabase122b, mDatabase122c, mDatabase122d, mDatabase122e, mDatabase122f, mDatabase122g, mDatabase122h, mDatabase122i, mDatabase122j, mDatabase122k, mDatabase122l, mDatabase122m, mDatabase122n, mDatabase122o, mDatabase122p, mDatabase122q, mDatabase122r, mDatabase122s, mDatabase122t, mDatabase122u, mDatabase122v, mDatabase122w, mDatabase122x, mDatabase122y, mDatabase122z, mDatabase123a];
+                return [major, minor, seventh, minorSeventh, fifth, sixth, minorSixth, majorSeventh, diminished, diminishedSeventh, majorDiminishedFifth, augmented, suspendedSecond, suspendedFourth, seventhSuspendedFourth, minorSeventhDiminishedFifth, majorAddedNinth, minorAddedNinth, majorSixthAddedNinth, minorSixthAddedNinth, seventhDiminishedFifth, seventhAugmentedFifth, seventhMinorNinth, seventhAugmentedNinth, minorMajorSeventh, majorSeventhDiminishedFifth, majorSeventhAugmentedFifth, ninth, minorNinth, majorNinth, eleventh, thirteenth, slashC, slashDb, slashD, slashEb, slashE, slashF, slashFSharp, slashG, slashAb, slashA, slashBb, slashB, fourth, majorAddedEleventh, suspendedFourthAddedNinth, minorDiminishedSixth, seventhSuspendedSecond, seventhDiminishedFifthMinorNinth, seventhDiminishedFifthAugmentedNinth, seventhAugmentedFifthMinorNinth, seventhAugmentedFifthAugmentedNinth, seventhAddedEleventh, seventhAddedThirteenth, seventhAugmentedEleventh, minorSeventhDiminishedFifthMinorNinth, minorSeventhDiminishedNinth, minorSeventhAddedEleventh, majorSeventhAugmentedEleventh, ninthSuspendedFourth, ninthDiminishedFifth, ninthAugmentedFifth, ninthAugmentedEleventh, minorNinthDiminishedFifth, minorMajorNinth, majorNinthDiminishedFifth, majorNinthAugmentedFifth, majorNinthAugmentedEleventh, majorNinthAddedSixth, eleventhDiminishedNinth, minorEleventh, majorEleventh, thirteenthSuspendedFourth, thirteenthDiminishedFifthMinorNinth, thirteenthMinorNinth, thirteenthAugmentedNinth, thirteenthAugmentedEleventh, minorThirteenth, majorThirteenth];
             }
         }
     }

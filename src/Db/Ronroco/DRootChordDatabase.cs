@@ -234,11 +234,7 @@ namespace CharangoMasterMAUI.Db.Ronroco
                             {
             new[] {1,-1,23,34,22,11}};
 
-        /// <summary>
-        /// The capitalised name is the field listed as SlashE in DbDatabase, so both spellings must
-        /// stay in step.
-        /// </summary>
-        private int[][] SlashE =
+        private int[][] slashE =
                             {
             new[] {1,33,21,32,21,21}};
 
@@ -330,7 +326,7 @@ namespace CharangoMasterMAUI.Db.Ronroco
                                                     {
             new[] {5,44,11,22,11,-1}};
 
-        private int[][] majorSeventhAugmentedElevent =
+        private int[][] majorSeventhAugmentedEleventh =
                                                     {
             new[] {5,54,11,33,22,0}};
 
@@ -442,14 +438,14 @@ namespace CharangoMasterMAUI.Db.Ronroco
                     seventhDiminishedFifth, seventhAugmentedFifth, seventhMinorNinth,
                     seventhAugmentedNinth, minorMajorSeventh, majorSeventhDiminishedFifth,
                     majorSeventhAugmentedFifth, ninth, minorNinth, majorNinth, eleventh,
-                    thirteenth, slashC, slashDb, slashD, slashEb, SlashE, slashF,slashFSharp,
+                    thirteenth, slashC, slashDb, slashD, slashEb, slashE, slashF,slashFSharp,
                     slashG, slashAb, slashA, slashBb, slashB, fourth, majorAddedEleventh,
                     suspendedFourthAddedNinth, minorDiminishedSixth, seventhSuspendedSecond,
                     seventhDiminishedFifthMinorNinth, seventhDiminishedFifthAugmentedNinth,
                     seventhAugmentedFifthMinorNinth, seventhAugmentedFifthAugmentedNinth,
                     seventhAddedEleventh, seventhAddedThirteenth, seventhAugmentedEleventh,
                     minorSeventhDiminishedFifthMinorNinth, minorSeventhDiminishedNinth,
-                    minorSeventhAddedEleventh, majorSeventhAugmentedElevent, ninthSuspendedFourth,
+                    minorSeventhAddedEleventh, majorSeventhAugmentedEleventh, ninthSuspendedFourth,
                     ninthDiminishedFifth, ninthAugmentedFifth, ninthAugmentedEleventh,
                     minorNinthDiminishedFifth, minorMajorNinth, majorNinthDiminishedFifth,
                     majorNinthAugmentedFifth, majorNinthAugmentedEleventh, majorNinthAddedSixth,

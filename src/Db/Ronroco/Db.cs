@@ -237,10 +237,7 @@ namespace CharangoMasterMAUI.Db.Ronroco
                             {
             new[] {1, 23, 11, 22, 11, 11}};
 
-        /// <summary>
-        /// The capitalised name must match the SlashE entry listed in DbDatabase.
-        /// </summary>
-        private int[][] SlashE =
+        private int[][] slashE =
                             {
             new[] {1, 24, 11, 23, 11, 22}};
 
@@ -340,7 +337,7 @@ namespace CharangoMasterMAUI.Db.Ronroco
                             {
             new[] {6, 24, 0, 0, 12, 11}};
 
-        private int[][] majorSeventhAugmentedElevent =
+        private int[][] majorSeventhAugmentedEleventh =
                             {
             new[] {6, 34, 33, 11, 11, 11}};
 
@@ -454,14 +451,14 @@ namespace CharangoMasterMAUI.Db.Ronroco
                     seventhDiminishedFifth, seventhAugmentedFifth, seventhMinorNinth,
                     seventhAugmentedNinth, minorMajorSeventh, majorSeventhDiminishedFifth,
                     majorSeventhAugmentedFifth, ninth, minorNinth, majorNinth, eleventh,
-                    thirteenth, slashC, slashDb, slashD, slashEb, SlashE, slashF,slashFSharp,
+                    thirteenth, slashC, slashDb, slashD, slashEb, slashE, slashF,slashFSharp,
                     slashG, slashAb, slashA, slashBb, slashB, fourth, majorAddedEleventh,
                     suspendedFourthAddedNinth, minorDiminishedSixth, seventhSuspendedSecond,
                     seventhDiminishedFifthMinorNinth, seventhDiminishedFifthAugmentedNinth,
                     seventhAugmentedFifthMinorNinth, seventhAugmentedFifthAugmentedNinth,
                     seventhAddedEleventh, seventhAddedThirteenth, seventhAugmentedEleventh,
                     minorSeventhDiminishedFifthMinorNinth, minorSeventhDiminishedNinth,
-                    minorSeventhAddedEleventh, majorSeventhAugmentedElevent, ninthSuspendedFourth,
+                    minorSeventhAddedEleventh, majorSeventhAugmentedEleventh, ninthSuspendedFourth,
                     ninthDiminishedFifth, ninthAugmentedFifth, ninthAugmentedEleventh,
                     minorNinthDiminishedFifth, minorMajorNinth, majorNinthDiminishedFifth,
                     majorNinthAugmentedFifth, majorNinthAugmentedEleventh, majorNinthAddedSixth,

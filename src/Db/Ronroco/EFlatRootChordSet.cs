@@ -10,7 +10,7 @@ public class EFlatRootChordSet : NoteDb
 {
     /// <summary>
     /// Rows follow the same six-int layout. Here the leading value runs 1 to 8, and -1 may also
-    /// appear straight after it, as in SlashE, slashA and slashBb.
+    /// appear straight after it, as in slashE, slashA and slashBb.
     /// </summary>
     private int[][] major =
     [
@@ -228,7 +228,7 @@ public class EFlatRootChordSet : NoteDb
     [
         [1, 44, 32, 43, 31, -1]
     ];
-    private int[][] SlashE =
+    private int[][] slashE =
     [
         [2, -1, 54, 33, 0, 11]
     ];
@@ -324,7 +324,7 @@ public class EFlatRootChordSet : NoteDb
     [
         [1, 44, 44, 21, 32, 43]
     ];
-    private int[][] majorSeventhAugmentedElevent =
+    private int[][] majorSeventhAugmentedEleventh =
     [
         [3, 11, 11, 22, 11, 54]
     ];
@@ -466,7 +466,7 @@ public class EFlatRootChordSet : NoteDb
         slashDb,
         slashD,
         slashEb,
-        SlashE,
+        slashE,
         slashF,
         slashFSharp,
         slashG,
@@ -489,7 +489,7 @@ public class EFlatRootChordSet : NoteDb
         minorSeventhDiminishedFifthMinorNinth,
         minorSeventhDiminishedNinth,
         minorSeventhAddedEleventh,
-        majorSeventhAugmentedElevent,
+        majorSeventhAugmentedEleventh,
         ninthSuspendedFourth,
         ninthDiminishedFifth,
         ninthAugmentedFifth,

@@ -228,7 +228,7 @@ internal class ERootChordSet : NoteDb
     ];
     /// <summary>
     /// Same six values as the first shape of seventh, just as slashEb matches majorSeventh and
-    /// SlashE matches major. Each is its own array, so editing one leaves the other unchanged.
+    /// slashE matches major. Each is its own array, so editing one leaves the other unchanged.
     /// </summary>
     private int[][] slashD =
     [
@@ -238,7 +238,7 @@ internal class ERootChordSet : NoteDb
     [
         [1,  0,  0,  0, 12, 11]
     ];
-    private int[][] SlashE =
+    private int[][] slashE =
     [
         [1,  0,  0,  0, 11, 22]
     ];
@@ -334,7 +334,7 @@ internal class ERootChordSet : NoteDb
     [
         [1, 51, 51,  0,  0,  0]
     ];
-    private int[][] majorSeventhAugmentedElevent =
+    private int[][] majorSeventhAugmentedEleventh =
     [
         [1, 44, 44,  0, 32, 21]
     ];
@@ -473,7 +473,7 @@ internal class ERootChordSet : NoteDb
         slashDb,
         slashD,
         slashEb,
-        SlashE,
+        slashE,
         slashF,
         slashFSharp,
         slashG,
@@ -496,7 +496,7 @@ internal class ERootChordSet : NoteDb
         minorSeventhDiminishedFifthMinorNinth,
         minorSeventhDiminishedNinth,
         minorSeventhAddedEleventh,
-        majorSeventhAugmentedElevent,
+        majorSeventhAugmentedEleventh,
         ninthSuspendedFourth,
         ninthDiminishedFifth,
         ninthAugmentedFifth,

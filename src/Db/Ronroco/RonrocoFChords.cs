@@ -198,7 +198,7 @@ class RonrocoFChords : NoteDb
     /// The field name starts with a capital letter, unlike the other fields. DbDatabase refers to
     /// it by this exact name, so a rename must change both places.
     /// </summary>
-    private int[][] SlashE = [[1, 22, 11, 0, 0, 0]];
+    private int[][] slashE = [[1, 22, 11, 0, 0, 0]];
     private int[][] slashF = [[1, 32, 11, 0, 0, 0]];
     private int[][] slashFSharp = [[1, 44, 11, 0, 0, 0]];
     private int[][] slashG = [[1, -1, 0, 0, 41, 52]];
@@ -224,7 +224,7 @@ class RonrocoFChords : NoteDb
     /// <summary>
     /// DbDatabase refers to this field by this exact name, so a rename must change both places.
     /// </summary>
-    private int[][] majorSeventhAugmentedElevent = [[1, 21, 32, 0, 44, 44]];
+    private int[][] majorSeventhAugmentedEleventh = [[1, 21, 32, 0, 44, 44]];
     private int[][] ninthSuspendedFourth = [[1, 21, 22, 0, 23, 34]];
     private int[][] ninthDiminishedFifth = [[3, 0, 11, 33, 22, 54]];
     private int[][] ninthAugmentedFifth = [[4, 0, 22, 23, 11, 44]];
@@ -301,7 +301,7 @@ class RonrocoFChords : NoteDb
                 slashDb,
                 slashD,
                 slashEb,
-                SlashE,
+                slashE,
                 slashF,
                 slashFSharp,
                 slashG,
@@ -324,7 +324,7 @@ class RonrocoFChords : NoteDb
                 minorSeventhDiminishedFifthMinorNinth,
                 minorSeventhDiminishedNinth,
                 minorSeventhAddedEleventh,
-                majorSeventhAugmentedElevent,
+                majorSeventhAugmentedEleventh,
                 ninthSuspendedFourth,
                 ninthDiminishedFifth,
                 ninthAugmentedFifth,
