@@ -70,8 +70,7 @@ namespace CharangoMasterMAUI.Drawables
         {
             canvas.StrokeSize = 1.5f;
 
-            // This value is the string spacing in pixels, not a count of lines.
-            int linesToDraw = GetFretboardHeight() / LinesToDraw();
+            int stringDistance = GetFretboardHeight() / LinesToDraw();
             int fretDistance = GetFretboardWidth() / InstrumentPosition.Frets;
             // The radius is larger than the nut markers (divisor 30 instead of 50). With
             // Min(Width, Height) 300 it is 10.
@@ -83,22 +82,22 @@ namespace CharangoMasterMAUI.Drawables
                 {
                     if (InstrumentPosition.FingerPositions[i].Fret == j)
                     {
-                        int fingerY = linesToDraw * i;
+                        int fingerY = stringDistance * i;
                         // This centres the marker between fret lines j-1 and j. With a cell width
                         // of 60, fret 1 sits at 30 and fret 2 at 90.
-                        int finerX = fretDistance * j - (fretDistance / 2);
+                        int fingerX = fretDistance * j - (fretDistance / 2);
                         
                         canvas.FillColor = Colors.White;
-                        canvas.FillCircle(GetFretboardStartX() + finerX, GetFretboardStartY() + fingerY, radius);
+                        canvas.FillCircle(GetFretboardStartX() + fingerX, GetFretboardStartY() + fingerY, radius);
                         canvas.StrokeColor = Colors.DarkGray;
-                        canvas.DrawCircle(GetFretboardStartX() + finerX, GetFretboardStartY() + fingerY, radius);
+                        canvas.DrawCircle(GetFretboardStartX() + fingerX, GetFretboardStartY() + fingerY, radius);
 
                         canvas.FontColor = Colors.Black;
                         canvas.FontSize = 18;
                         canvas.Font = Microsoft.Maui.Graphics.Font.Default;
                         // The text box is the circle's bounding square, and ClipBounds cuts off
                         // anything that is wider than 2 × radius.
-                        canvas.DrawString(InstrumentPosition.FingerPositions[i].Finger.ToString(), GetFretboardStartX() + finerX - radius, GetFretboardStartY() + fingerY - radius, radius * 2, radius * 2, HorizontalAlignment.Center, VerticalAlignment.Center, TextFlow.ClipBounds);
+                        canvas.DrawString(InstrumentPosition.FingerPositions[i].Finger.ToString(), GetFretboardStartX() + fingerX - radius, GetFretboardStartY() + fingerY - radius, radius * 2, radius * 2, HorizontalAlignment.Center, VerticalAlignment.Center, TextFlow.ClipBounds);
                     }
                 }
             }
@@ -121,12 +120,12 @@ namespace CharangoMasterMAUI.Drawables
 
             for (int i = 1; i <= InstrumentPosition.Frets; i++)
             {
-                int finerX = fretDistance * i - (fretDistance / 2);
+                int fingerX = fretDistance * i - (fretDistance / 2);
                         
                 canvas.FontColor = Colors.Black;
                 canvas.FontSize = 18;
                 canvas.Font = Microsoft.Maui.Graphics.Font.Default;
-                canvas.DrawString((InstrumentPosition.StartFret + i - 1).ToString(), GetFretboardStartX() + finerX - radius, GetFretboardStartY() - fretYOffset - radius, radius * 2, radius * 2, HorizontalAlignment.Center, VerticalAlignment.Center, TextFlow.ClipBounds);
+                canvas.DrawString((InstrumentPosition.StartFret + i - 1).ToString(), GetFretboardStartX() + fingerX - radius, GetFretboardStartY() - fretYOffset - radius, radius * 2, radius * 2, HorizontalAlignment.Center, VerticalAlignment.Center, TextFlow.ClipBounds);
             }
         }
     }

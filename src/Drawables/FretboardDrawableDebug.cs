@@ -159,7 +159,7 @@ namespace CharangoMasterMAUI.Drawables
 
             canvas.StrokeSize = 1.5f;
 
-            int linesToDraw = GetFretboardHeight() / LinesToDraw();
+            int stringDistance = GetFretboardHeight() / LinesToDraw();
             int fretDistance = GetFretboardWidth() / InstrumentPosition.Frets;
             float radius = Math.Min(Width, Height) / 30;
 
@@ -167,17 +167,17 @@ namespace CharangoMasterMAUI.Drawables
             {
                 for (int j = 1; j <= InstrumentPosition.Frets; j++)
                 {
-                        int fingerY = linesToDraw * i;
-                        int finerX = fretDistance * j - (fretDistance / 2);
+                        int fingerY = stringDistance * i;
+                        int fingerX = fretDistance * j - (fretDistance / 2);
                         canvas.FillColor = Colors.White;
-                        canvas.FillCircle(GetFretboardStartX() + finerX, GetFretboardStartY() + fingerY, radius);
+                        canvas.FillCircle(GetFretboardStartX() + fingerX, GetFretboardStartY() + fingerY, radius);
                         canvas.StrokeColor = Colors.DarkGray;
-                        canvas.DrawCircle(GetFretboardStartX() + finerX, GetFretboardStartY() + fingerY, radius);
+                        canvas.DrawCircle(GetFretboardStartX() + fingerX, GetFretboardStartY() + fingerY, radius);
 
                         canvas.FontColor = Colors.Black;
                         canvas.FontSize = 18;
                         canvas.Font = Microsoft.Maui.Graphics.Font.Default;
-                        canvas.DrawString(random.Next(1, 5).ToString(), GetFretboardStartX() + finerX - radius, GetFretboardStartY() + fingerY - radius, radius * 2, radius * 2, HorizontalAlignment.Center, VerticalAlignment.Center, TextFlow.ClipBounds);
+                        canvas.DrawString(random.Next(1, 5).ToString(), GetFretboardStartX() + fingerX - radius, GetFretboardStartY() + fingerY - radius, radius * 2, radius * 2, HorizontalAlignment.Center, VerticalAlignment.Center, TextFlow.ClipBounds);
                 }
             }
         }
@@ -195,12 +195,12 @@ namespace CharangoMasterMAUI.Drawables
 
             for (int i = 1; i <= InstrumentPosition.Frets; i++)
             {
-                int finerX = fretDistance * i - (fretDistance / 2);
+                int fingerX = fretDistance * i - (fretDistance / 2);
                         
                 canvas.FontColor = Colors.Black;
                 canvas.FontSize = 16;
                 canvas.Font = Microsoft.Maui.Graphics.Font.Default;
-                canvas.DrawString((InstrumentPosition.StartFret + i - 1).ToString(), GetFretboardStartX() + finerX - radius, GetFretboardStartY() - fretYOffset - radius, radius * 2, radius * 2, HorizontalAlignment.Center, VerticalAlignment.Center, TextFlow.ClipBounds);
+                canvas.DrawString((InstrumentPosition.StartFret + i - 1).ToString(), GetFretboardStartX() + fingerX - radius, GetFretboardStartY() - fretYOffset - radius, radius * 2, radius * 2, HorizontalAlignment.Center, VerticalAlignment.Center, TextFlow.ClipBounds);
             }
         }
 
